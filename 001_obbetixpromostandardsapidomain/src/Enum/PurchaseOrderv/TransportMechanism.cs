@@ -1,0 +1,13 @@
+namespace obbetix.promostandards.api.domain.Enum.PurchaseOrderv
+{
+    /// <summary>
+    /// Implicit values; ArtworkToFollow is 3 by position.
+    /// </summary>
+    public enum TransportMechanism
+    {
+        Email,
+        Url,
+        Ftp,
+        ArtworkToFollow
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace obbetix.promostandards.api.domain.ProductData
+{
+    [DataContract(Namespace = "http://www.promostandards.org/WSDL/ProductDataService/2.0.0/")]
+    public partial class ProductSellable : BaseProductSellable
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace obbetix.promostandards.credentials.Model
+{
+    public class VendorAccountService
+    {
+        public VendorAccount VendorAccounts { get; set; }
+
+        public List<VendorService> VendorServices { get; set; }
+    }
+}

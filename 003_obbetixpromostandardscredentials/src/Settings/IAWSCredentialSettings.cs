@@ -1,0 +1,9 @@
+namespace obbetix.promostandards.credentials.Settings
+{
+    public interface IAWSCredentialSettings
+    {
+        string GetAWSCredentialURL();
+
+        string GetAWSCredentialEndpoint(string userName);
+    }
+}

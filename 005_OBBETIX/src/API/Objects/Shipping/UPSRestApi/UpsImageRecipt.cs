@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace OBBETIX.API.Objects.Shipping.UPSRestApi
+{
+	/// <summary>
+	/// GraphicImage is a string; decode it according to ImageFormat before writing it out.
+	/// </summary>
+	public class UpsImageRecipt
+	{
+		[JsonProperty("ImageFormat")]
+		public UpsCodeDescription ImageFormat { get; set; }
+
+		[JsonProperty("GraphicImage")]
+		public string GraphicImage { get; set; }
+	}
+}

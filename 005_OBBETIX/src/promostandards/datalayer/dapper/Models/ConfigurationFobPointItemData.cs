@@ -1,0 +1,11 @@
+namespace obbetix.promostandards.datalayer.dapper.Models
+{
+    /// <summary>
+    /// A FOB point identified by id and postal code.
+    /// </summary>
+    public class ConfigurationFobPointItemData
+    {
+        public int FobId { get; set; }
+        public string FobPostalCode { get; set; }
+    }
+}

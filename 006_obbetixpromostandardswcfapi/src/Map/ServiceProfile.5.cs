@@ -1,0 +1,117 @@
+using AutoMapper;
+using obbetix.promostandards.api.domain.Inventory;
+using System;
+using page = obbetix.promostandards.api.domain.ProductData;
+
+namespace obbetix.promostandards.wcf.api.Map
+{
+    public class ServiceProfile : Profile
+    {
+        /// <summary>
+        /// Only "required", in any letter case, yields Required; anything else, including an empty
+        /// string, yields Recommended. A null argument throws on ToLower.
+        /// </summary>
+        page.RelationTypeEnum ContvertToRelation(string relationType)
+        {
+            if (relationType.ToLower() == "required")
+                return page.RelationTypeEnum.Required;
+            return page.RelationTypeEnum.Recommended;
+        }
+        public class SizeStringToSizeEnumTypeConverter : ITypeConverter<string, LabelSizeTypeEnum>
+        {
+            public LabelSizeTypeEnum Convert(string source, LabelSizeTypeEnum destination, ResolutionContext context)
+            {
+                // Any text matching no case below, including an empty string, falls through to
+                // CUSTOM. A null source throws on ToUpper before this default is used.
+                LabelSizeTypeEnum returnType = LabelSizeTypeEnum.CUSTOM;
+                // Matching is case-insensitive, so "extra large" and "Xl" both map to XL.
+                // Surrounding spaces are not trimmed, so " XL" becomes CUSTOM.
+                switch (source.ToUpper())
+                {
+                    case "XS":
+                    case "EXTRA SMALL":
+                        returnType = LabelSizeTypeEnum.XS;
+                        break;
+                    case "SMALL":
+                    case "S":
+                        returnType = LabelSizeTypeEnum.S;
+                        break;
+                    case "MEDIUM":
+                    case "M":
+                        returnType = LabelSizeTypeEnum.M;
+                        break;
+                    case "LARGE":
+                    case "L":
+                        returnType = LabelSizeTypeEnum.L;
+                        break;
+                    case "XL":
+                    case "EXTRA LARGE":
+                        returnType = LabelSizeTypeEnum.XL;
+                        break;
+                    // From XXL upward only the letter forms are recognised; no spelled-out name
+                    // maps to these values.
+                    case "XXL":
+                        returnType = LabelSizeTypeEnum.XXL;
+                        break;
+                    case "XXXL":
+                        returnType = LabelSizeTypeEnum.XXXL;
+                        break;
+                    case "XXXXL":
+                        returnType = LabelSizeTypeEnum.XXXXL;
+                        break;
+                    case "XXXXXL":
+                        returnType = LabelSizeTypeEnum.XXXXXL;
+                        break;
+                    case "XXXXXXL":
+                        returnType = LabelSizeTypeEnum.XXXXXXL;
+                        break;
+                }
+                return returnType;
+            }
+        } 
+        public class SizeSEnumToSizeStringTypeConverter : ITypeConverter<LabelSizeTypeEnum, string>
+        {
+            public string Convert(LabelSizeTypeEnum source, string destination, ResolutionContext context)
+            {
+                // CUSTOM, and any value without a case below, converts to null rather than text. A
+                // size read in as CUSTOM therefore does not come back out as its original label.
+                string returnString = null;
+                switch (source)
+                {
+                    case LabelSizeTypeEnum.XS:
+                        returnString = "XS";
+                        break;
+                    case LabelSizeTypeEnum.S:
+                        returnString = "S";
+                        break;
+                    case LabelSizeTypeEnum.M:
+                        returnString = "M";
+                        break;
+                    case LabelSizeTypeEnum.L:
+                        returnString = "L";
+                        break;
+                    case LabelSizeTypeEnum.XL:
+                        returnString = "XL";
+                        break;
+                    case LabelSizeTypeEnum.XXL:
+                        returnString = "XXL";
+                        break;
+                    case LabelSizeTypeEnum.XXXL:
+                        returnString = "XXXL";
+                        break;
+                    case LabelSizeTypeEnum.XXXXL:
+                        returnString = "XXXXL";
+                        break;
+                    case LabelSizeTypeEnum.XXXXXL:
+                        returnString = "XXXXXL";
+                        break;
+                    case LabelSizeTypeEnum.XXXXXXL:
+                        returnString = "XXXXXXL";
+                        break;
+                }
+                return returnString;
+            }
+        }
+
+    }
+}
