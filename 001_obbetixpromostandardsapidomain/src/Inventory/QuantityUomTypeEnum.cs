@@ -42,6 +42,12 @@ namespace obbetix.promostandards.api.domain.Inventory
         ST,
 
         [EnumMember(Value = "TH")]
-        TH
+        TH,
+
+        /// <summary>
+        /// Another name for EA; without EnumMember it is no contract member of its own and is
+        /// written as "EA".
+        /// </summary>
+        Each = EA
     }
 }

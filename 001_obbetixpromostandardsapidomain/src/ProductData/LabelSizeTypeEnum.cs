@@ -64,5 +64,20 @@ namespace obbetix.promostandards.api.domain.ProductData
 
         [EnumMember(Value = "XS")]
         XS,
+
+        /// <summary>
+        /// Other names for sizes above; without EnumMember they are no contract members of their
+        /// own and are written as the size they stand for (SMALL as "S", XXL as "2XL", ADULT as
+        /// "OSFA").
+        /// </summary>
+        SMALL = S,
+        MEDIUM = M,
+        LARGE = L,
+        XLARGE = XL,
+        XXL = N2XL,
+        XXXL = N3XL,
+        XXXXL = N4XL,
+        XXXXXL = N5XL,
+        ADULT = OSFA,
     }
 }

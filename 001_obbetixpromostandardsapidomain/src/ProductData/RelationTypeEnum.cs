@@ -19,5 +19,19 @@ namespace obbetix.promostandards.api.domain.ProductData
 
         [EnumMember(Value = "Common Grouping")]
         CommonGrouping,
+
+        [EnumMember(Value = "Required")]
+        Required,
+
+        [EnumMember(Value = "Recommended")]
+        Recommended,
+
+        /// <summary>
+        /// Lower-case names for Required and Recommended; no contract members of their own, so
+        /// they are written as "Required" and "Recommended".
+        /// </summary>
+        required = Required,
+
+        optional = Recommended,
     }
 }

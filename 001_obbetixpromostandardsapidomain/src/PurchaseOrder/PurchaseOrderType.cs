@@ -23,7 +23,7 @@ namespace obbetix.promostandards.api.domain.PurchaseOrder
         public Shipment[] ShipmentArray { get; set; }
 
         [System.Runtime.Serialization.DataMember(Name = "LineItemArray", Order = 8, IsRequired = true)]
-        public LineItem[] LineItemArray { get; set; }
+        public obbetix.promostandards.api.domain.Enum.PurchaseOrder.LineItem[] LineItemArray { get; set; }
 
         /// <summary>
         /// Terms and conditions are required too, while lastModified is an optional plain string.

@@ -37,7 +37,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<ItemProperties> GetItemFilters(Credentials credentials, string itemCode)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Inventory_v1);
+            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Inventory);
 
             Item itemDetails;
             ItemProperties itemPropertiesResult;
@@ -91,7 +91,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<IEnumerable<Inventory>> GetItemInventoryDetails(Credentials credentials, string itemCode, IEnumerable<string> skuFilter, IEnumerable<string> colorFilter, IEnumerable<string> labelSizeFilter)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Inventory_v1);
+            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Inventory);
 
             IEnumerable<Inventory> items;
             try

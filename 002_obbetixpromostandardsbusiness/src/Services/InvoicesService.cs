@@ -36,7 +36,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<Invoice[]> GetInvoice(Credentials credentials, int queryType, string referenceNumber, DateTime? requestedDate, DateTime? availableTimeStamp)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Invoice_v2);
+            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Invoice);
             Invoice[] invoices;
             try
             {
@@ -74,7 +74,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<VoidedInvoice[]> GetVoidedInvoice(Credentials credentials, int queryType, string referenceNumber, DateTime? requestedDate, DateTime? availableTimeStamp)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Invoice_v2);
+            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Invoice);
             VoidedInvoice[] invoices;
             try
             {

@@ -14,7 +14,7 @@ using obbetix.promostandards.interfaces.Services;
 namespace obbetix.promostandards.business.Services
 {
     /// <summary>
-    /// Media queries are validated against the Invoice_v2 service entry, not a media-specific one.
+    /// Media queries are validated against the Media Content service entry.
     /// </summary>
     public class MediaContentsService : IMediaContentsService
     {
@@ -38,7 +38,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<MediaContent[]> GetMediaContent(Credentials credentials, string mediaType, string p_itemCode, string partId, int? classType)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Invoice_v2);
+            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.MediaContent);
             MediaContent[] mediaContent;
             try
             {
@@ -66,7 +66,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<MediaDateModified[]> GetMediaDateModified(Credentials credentials,DateTime? changeTimeStamp)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.Invoice_v2);
+            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.MediaContent);
             MediaDateModified[] mediaContent;
             try
             {

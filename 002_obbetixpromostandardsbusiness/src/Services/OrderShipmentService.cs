@@ -28,7 +28,7 @@ namespace obbetix.promostandards.business.Services
             string referenceNumber, DateTime? shipmentDateTimeStamp)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.OrderShipment_v1);
+            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.OrderShipmentNotification);
             List<OrderShipment> orderShipments;
             try
             {

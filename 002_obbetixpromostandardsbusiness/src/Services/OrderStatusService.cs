@@ -26,7 +26,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<System.Collections.Generic.IEnumerable<Status>> GetStatusTypeAsync(Credentials credentials)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.OrderStatus_v1);
+            customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.OrderStatus);
             // Validation runs before the try block, so its exceptions are not replaced by the
             // generic error.
             try
@@ -42,7 +42,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<System.Collections.Generic.IEnumerable<OrderStatus>> GetOrderStatusDetailsAsync(Credentials credentials,int queryType,string referenceNumber,DateTime? statusTimeStamp)
         {
             AWSCredentialHelper customerHelper = new AWSCredentialHelper(credentialsDataService);
-            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.OrderStatus_v1);
+            string vendorId = customerHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.OrderStatus);
             try
             {
 

@@ -40,7 +40,7 @@ namespace obbetix.promostandards.business.Services
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
             // Validation runs outside the try block, so its exceptions reach the caller as thrown
             // and are never rewrapped as code 999.
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.PricingConfig);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
 
             try
             {
@@ -73,7 +73,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<DecorationColors> GetDecorationColors(data.domain.Entities.Security.Credentials credentials, int p_locationId, string p_itemCode, int? p_decorationId)
         {
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.PricingConfig);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
 
             try
             {
@@ -100,7 +100,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<FobPoint[]> GetFobPoints(data.domain.Entities.Security.Credentials credentials, string p_itemCode)
         {
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.PricingConfig);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
 
             try
             {
@@ -127,7 +127,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<AvailableCharge[]> GetAvailableCharges(data.domain.Entities.Security.Credentials credentials, string p_itemCode)
         {
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.PricingConfig);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
 
             try
             {
@@ -156,7 +156,7 @@ namespace obbetix.promostandards.business.Services
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
             // The version returned by credential validation is passed on to the data layer, which
             // can shape the result by service version.
-            var serviceVersion = credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.PricingConfig);
+            var serviceVersion = credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
 
             // This is set only for the customer id "asi", compared case-insensitively. It changes
             // both the data query and the location names further down.

@@ -12,6 +12,7 @@ namespace obbetix.promostandards.data.domain.Entities.Security
         PurchaseOrder,
         ProductData,
         ProductPricingandConfiguration,
-        MediaContent
+        MediaContent,
+        Invoice
     }
 }

@@ -1,4 +1,3 @@
-using obbetix.promostandards.credentials.Helpers;
 using obbetix.promostandards.credentials.Settings;
 using System;
 using System.Configuration;

@@ -5,7 +5,7 @@ using page = obbetix.promostandards.api.domain.ProductData;
 
 namespace obbetix.promostandards.wcf.api.Map
 {
-    public class ServiceProfile : Profile
+    public partial class ServiceProfile : Profile
     {
         /// <summary>
         /// Only "required", in any letter case, yields Required; anything else, including an empty
@@ -51,19 +51,19 @@ namespace obbetix.promostandards.wcf.api.Map
                     // From XXL upward only the letter forms are recognised; no spelled-out name
                     // maps to these values.
                     case "XXL":
-                        returnType = LabelSizeTypeEnum.XXL;
+                        returnType = LabelSizeTypeEnum.N2XL;
                         break;
                     case "XXXL":
-                        returnType = LabelSizeTypeEnum.XXXL;
+                        returnType = LabelSizeTypeEnum.N3XL;
                         break;
                     case "XXXXL":
-                        returnType = LabelSizeTypeEnum.XXXXL;
+                        returnType = LabelSizeTypeEnum.N4XL;
                         break;
                     case "XXXXXL":
-                        returnType = LabelSizeTypeEnum.XXXXXL;
+                        returnType = LabelSizeTypeEnum.N5XL;
                         break;
                     case "XXXXXXL":
-                        returnType = LabelSizeTypeEnum.XXXXXXL;
+                        returnType = LabelSizeTypeEnum.N6XL;
                         break;
                 }
                 return returnType;
@@ -93,19 +93,19 @@ namespace obbetix.promostandards.wcf.api.Map
                     case LabelSizeTypeEnum.XL:
                         returnString = "XL";
                         break;
-                    case LabelSizeTypeEnum.XXL:
+                    case LabelSizeTypeEnum.N2XL:
                         returnString = "XXL";
                         break;
-                    case LabelSizeTypeEnum.XXXL:
+                    case LabelSizeTypeEnum.N3XL:
                         returnString = "XXXL";
                         break;
-                    case LabelSizeTypeEnum.XXXXL:
+                    case LabelSizeTypeEnum.N4XL:
                         returnString = "XXXXL";
                         break;
-                    case LabelSizeTypeEnum.XXXXXL:
+                    case LabelSizeTypeEnum.N5XL:
                         returnString = "XXXXXL";
                         break;
-                    case LabelSizeTypeEnum.XXXXXXL:
+                    case LabelSizeTypeEnum.N6XL:
                         returnString = "XXXXXXL";
                         break;
                 }

@@ -9,8 +9,9 @@ namespace obbetix.promostandards.wcf.api.Map
     {
         /// <summary>
         /// Each Create* call adds its own set of maps to this one profile, so every shipment,
-        /// order, product, pricing, media and invoice map is registered together when AutoMapper
-        /// loads the profile.
+        /// order, inventory and pricing map is registered together when AutoMapper loads the
+        /// profile. The product data, media and invoice maps are in DataProfile, which is always
+        /// loaded beside this profile.
         /// </summary>
         public ServiceProfile()
         {
@@ -18,10 +19,7 @@ namespace obbetix.promostandards.wcf.api.Map
             CreateOrderStatusMap();
             CreateOrderShipmentMap();
             CreatePurchaseOrderStatus();
-            CreateProductDataMaps();
             CreateProductPricingMaps();
-            CreateMediaContentMaps();
-            CreateInvoiceMaps();
         }
 
         private void CreateOrderShipmentMap()

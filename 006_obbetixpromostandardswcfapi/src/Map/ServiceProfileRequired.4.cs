@@ -32,45 +32,45 @@ namespace obbetix.promostandards.wcf.api.Map
         #region [convert from size to enum and enum to size]
         /// <summary>
         /// Maps free-text size labels to size codes. Matching is case-insensitive because the input
-        /// is upper-cased first, so "medium", "Medium" and "M" all give Medium. A null source
+        /// is upper-cased first, so "medium", "Medium" and "M" all give M. A null source
         /// throws before any case is tried.
         /// </summary>
-        public class SizeStringToSizeEnumTypeConverter : ITypeConverter<string, LabelSizeTypeEnum>
+        public class SizeStringToSizeEnumTypeConverter : ITypeConverter<string, B.LabelSizeTypeEnum>
         {
-            public LabelSizeTypeEnum Convert(string source, LabelSizeTypeEnum destination, ResolutionContext context)
+            public B.LabelSizeTypeEnum Convert(string source, B.LabelSizeTypeEnum destination, ResolutionContext context)
             {
                 switch (source.ToUpper())
                 {
                     case "XS":
                     case "EXTRA SMALL":
-                        return LabelSizeTypeEnum.XtraSmall;
+                        return B.LabelSizeTypeEnum.XS;
                     case "SMALL":
                     case "S":
-                        return LabelSizeTypeEnum.Small;
+                        return B.LabelSizeTypeEnum.S;
                     case "MEDIUM":
                     case "M":
-                        return LabelSizeTypeEnum.Medium;
+                        return B.LabelSizeTypeEnum.M;
                     case "LARGE":
                     case "L":
-                        return LabelSizeTypeEnum.Large;
+                        return B.LabelSizeTypeEnum.L;
                     case "XL":
                     case "EXTRA LARGE":
-                        return LabelSizeTypeEnum.XtraLarge;
+                        return B.LabelSizeTypeEnum.XL;
                     case "XXL":
-                        return LabelSizeTypeEnum.XXtraLarge;
+                        return B.LabelSizeTypeEnum.N2XL;
                     case "XXXL":
-                        return LabelSizeTypeEnum.XXXtraLarge;
+                        return B.LabelSizeTypeEnum.N3XL;
                     case "XXXXL":
-                        return LabelSizeTypeEnum.XXXXtraLarge;
+                        return B.LabelSizeTypeEnum.N4XL;
                     case "XXXXXL":
-                        return LabelSizeTypeEnum.XXXXXtraLarge;
+                        return B.LabelSizeTypeEnum.N5XL;
                     case "XXXXXXL":
-                        return LabelSizeTypeEnum.XXXXXXtraLarge;
+                        return B.LabelSizeTypeEnum.N6XL;
 
                     // Any label not listed above, including "" and "2XL", falls through to
-                    // XXXXXXXtraLarge.
+                    // CUSTOM.
                     default:
-                        return LabelSizeTypeEnum.XXXXXXXtraLarge;
+                        return B.LabelSizeTypeEnum.CUSTOM;
                 }
                 
 
@@ -79,26 +79,26 @@ namespace obbetix.promostandards.wcf.api.Map
 
         /// <summary>
         /// Maps size codes back to the short label form, so a long label does not survive a round
-        /// trip: "Extra Small" becomes XtraSmall and then "XS".
+        /// trip: "Extra Small" becomes XS and then "XS".
         /// </summary>
-        public class SizeSEnumToSizeStringTypeConverter : ITypeConverter<LabelSizeTypeEnum, string>
+        public class SizeSEnumToSizeStringTypeConverter : ITypeConverter<B.LabelSizeTypeEnum, string>
         {
-            public string Convert(LabelSizeTypeEnum source, string destination, ResolutionContext context)
+            public string Convert(B.LabelSizeTypeEnum source, string destination, ResolutionContext context)
             {
                 switch (source)
                 {
-                    case LabelSizeTypeEnum.XtraSmall: return "XS";
-                    case LabelSizeTypeEnum.Small: return "S";
-                    case LabelSizeTypeEnum.Medium: return "M";
-                    case LabelSizeTypeEnum.Large: return "L";
-                    case LabelSizeTypeEnum.XtraLarge: return "XL";
-                    case LabelSizeTypeEnum.XXtraLarge: return "XXL";
-                    case LabelSizeTypeEnum.XXXtraLarge: return "XXXL";
-                    case LabelSizeTypeEnum.XXXXtraLarge: return "XXXXL";
-                    case LabelSizeTypeEnum.XXXXXtraLarge: return "XXXXXL";
-                    case LabelSizeTypeEnum.XXXXXXtraLarge: return "XXXXXXL";
+                    case B.LabelSizeTypeEnum.XS: return "XS";
+                    case B.LabelSizeTypeEnum.S: return "S";
+                    case B.LabelSizeTypeEnum.M: return "M";
+                    case B.LabelSizeTypeEnum.L: return "L";
+                    case B.LabelSizeTypeEnum.XL: return "XL";
+                    case B.LabelSizeTypeEnum.N2XL: return "XXL";
+                    case B.LabelSizeTypeEnum.N3XL: return "XXXL";
+                    case B.LabelSizeTypeEnum.N4XL: return "XXXXL";
+                    case B.LabelSizeTypeEnum.N5XL: return "XXXXXL";
+                    case B.LabelSizeTypeEnum.N6XL: return "XXXXXXL";
                     
-                    // XXXXXXXtraLarge and any other unlisted value give null. An unrecognised
+                    // CUSTOM and any other unlisted value give null. An unrecognised
                     // label read in through the other converter therefore comes back out as null,
                     // not as the text it started from.
                     default:

@@ -8,10 +8,7 @@ namespace obbetix.promostandards.wcf.api.Map
 {
     public partial class ServiceProfileRequired : Profile
     {
-        /// <summary>
-        /// AutoMapper reads this profile's maps when it is added to the configuration.
-        /// </summary>
-        public ServiceProfileRequired()
+        private void CreateInvoiceMaps()
         {
             // Enum.Parse ignores case here, but a null type text throws ArgumentNullException and
             // unknown or empty text throws ArgumentException during mapping.

@@ -8,7 +8,19 @@ namespace obbetix.promostandards.wcf.api.Map
 {
     public partial class ServiceProfileRequired : Profile
     {
-
+        /// <summary>
+        /// AutoMapper reads this profile's maps when it is added to the configuration; each
+        /// Create* call adds the maps of one area, declared in the other parts of this class.
+        /// </summary>
+        public ServiceProfileRequired()
+        {
+            CreateInventoryMap();
+            CreateOrderStatusMap();
+            CreateOrderShipmentMap();
+            CreatePurchaseOrderStatus();
+            CreateProductPricingMaps();
+            CreateInvoiceMaps();
+        }
 
         private void CreateInventoryMap()
         {

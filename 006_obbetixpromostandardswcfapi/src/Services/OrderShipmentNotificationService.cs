@@ -91,11 +91,11 @@ namespace obbetix.promostandards.wcf.api.Services
             }
 
             //QueryType
-            if (request.QueryType != QueryTypeEnum.Item)
+            if (request.QueryType != QueryTypeEnum.N1)
             {
-                // Only Item and StatusId are accepted; every other value is rejected with code
+                // Only the PO (1) and sales order (2) numbers are accepted; every other value is rejected with code
                 // 125.
-                if (request.QueryType != QueryTypeEnum.StatusId)
+                if (request.QueryType != QueryTypeEnum.N2)
                 {
                     throw new GeneralException(125, $"QueryType not found");
                     

@@ -191,9 +191,9 @@ namespace obbetix.promostandards.wcf.api.Services
                 throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [ReferenceNumber]");
             }
 
-            // Only PurchaseOrder and PromoOrderNumber query types are accepted; any other value is
+            // Only the PO and sales order number query types are accepted; any other value is
             // rejected before the business layer is called.
-            if (checkReferenceNumber && ((GetOrderStatusDetailsRequest)request).QueryType !=  QueryTypes.PurchaseOrder && ((GetOrderStatusDetailsRequest)request).QueryType != QueryTypes.PromoOrderNumber)
+            if (checkReferenceNumber && ((GetOrderStatusDetailsRequest)request).QueryType !=  (int)QueryType.PoSearch && ((GetOrderStatusDetailsRequest)request).QueryType != (int)QueryType.SoSearch)
             {
                 throw new GeneralException((int)ErrorType.ParamReq, "Unsupported value [QueryType]");
             }

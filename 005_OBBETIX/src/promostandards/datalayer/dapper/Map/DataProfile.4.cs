@@ -2,11 +2,20 @@ using AutoMapper;
 using obbetix.promostandards.api.domain.Invoice;
 using obbetix.promostandards.data.domain.Entities.Invoice;
 using obbetix.promostandards.datalayer.dapper.Models;
+using System;
+using System.Linq.Expressions;
 
 namespace obbetix.promostandards.datalayer.dapper.Map
 {
     public partial class DataProfile : Profile
     {
+        /// <summary>
+        /// Case-insensitive parse, so "credit" and "CREDIT" both map. Null text or an unknown
+        /// name throws during mapping; numeric text also parses.
+        /// </summary>
+        private static readonly Expression<Func<InvoiceDataModel, InvoiceType>> InvoiceTypeAny =
+            src => (InvoiceType)Enum.Parse(typeof(InvoiceType), src.InvoiceType, true);
+
         /// <summary>
         /// Invoice maps run in two stages. Database rows (the *Model types) become storage records
         /// (the *DataModel, *DataTo and *Data types), and storage records become the web-service

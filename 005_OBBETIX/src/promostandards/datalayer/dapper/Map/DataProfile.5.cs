@@ -10,6 +10,42 @@ namespace obbetix.promostandards.datalayer.dapper.Map
     public partial class DataProfile : Profile
     {
         /// <summary>
+        /// Product data maps, from the stored rows to the entities and on to the response types.
+        /// Members are matched by name; a member with no namesake keeps its default.
+        /// </summary>
+        private void CreateProductDataMaps()
+        {
+            CreateMap<datalayer.dapper.Models.ProductDetail, data.domain.Entities.ProductData.ProductItem>();
+            CreateMap<datalayer.dapper.Models.ProductRelation, data.domain.Entities.ProductData.RelatedProductData>();
+            CreateMap<datalayer.dapper.Models.ProductPartDetail, data.domain.Entities.ProductData.PartProductData>();
+            CreateMap<datalayer.dapper.Models.FobPointData, data.domain.Entities.ProductData.FobPointDataItem>();
+            CreateMap<datalayer.dapper.Models.ProductDataPrice, data.domain.Entities.ProductData.ProductDataPriceItem>();
+            CreateMap<data.domain.Entities.ProductData.ProductItem, data.domain.Entities.ProductData.ProductDataItem>();
+            CreateMap<data.domain.Entities.ProductData.ProductDataItem, api.domain.ProductData.Product>();
+            CreateMap<data.domain.Entities.ProductData.ProductPartItem, api.domain.ProductData.ProductDateModified>();
+            CreateMap<data.domain.Entities.ProductData.ProductPartItem, api.domain.ProductData.ProductSellable>();
+            CreateMap<data.domain.Entities.ProductData.ProductPartItem, api.domain.ProductData.ProductCloseOut>();
+        }
+
+        /// <summary>
+        /// Media content maps, from the stored rows to the entities and on to the response types.
+        /// Members are matched by name; a member with no namesake keeps its default.
+        /// </summary>
+        private void CreateMediaContentMaps()
+        {
+            CreateMap<datalayer.dapper.Models.MediaDateModifiedItemData, data.domain.Entities.Media.MediaDateModifiedItem>();
+            CreateMap<data.domain.Entities.Media.MediaDateModifiedItem, api.domain.Media.MediaDateModified>();
+            CreateMap<datalayer.dapper.Models.MediaContentItemClassTypeData, data.domain.Entities.Media.MediaContentItemClassType>();
+            CreateMap<datalayer.dapper.Models.MediaContentItemDecorationData, data.domain.Entities.Media.MediaContentItemDecoration>();
+            CreateMap<datalayer.dapper.Models.MediaContentItemLocationData, data.domain.Entities.Media.MediaContentItemLocation>();
+            CreateMap<datalayer.dapper.Models.MediaContentItemData, data.domain.Entities.Media.MediaContentItem>();
+            CreateMap<data.domain.Entities.Media.MediaContentItemClassType, api.domain.Media.ClassType>();
+            CreateMap<data.domain.Entities.Media.MediaContentItemDecoration, api.domain.Media.Decoration>();
+            CreateMap<data.domain.Entities.Media.MediaContentItemLocation, api.domain.Media.Location>();
+            CreateMap<data.domain.Entities.Media.MediaContentItem, api.domain.Media.MediaContent>();
+        }
+
+        /// <summary>
         /// Maps a relation type text to the API enum. Only "required" (any letter case) gives
         /// required; every other text, including empty, gives optional. A null input throws on
         /// ToLower.

@@ -4,6 +4,7 @@ using obbetix.promostandards.interfaces.Infrastructure;
 using OBBETIX.API.Objects.Shipping.UPSRestApi;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using RestSharp;
 using NLog;
 using System;
 using System.Net;

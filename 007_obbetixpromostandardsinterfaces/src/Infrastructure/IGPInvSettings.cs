@@ -1,0 +1,9 @@
+
+namespace obbetix.promostandards.interfaces.Infrastructure
+{
+    public interface IGPInvSettings
+    {
+        string GetGpInventorySyncUrl();
+        string GetGpInventorySyncApiKey();
+    }
+}

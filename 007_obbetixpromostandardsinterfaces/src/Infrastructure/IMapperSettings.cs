@@ -1,0 +1,9 @@
+using System;
+
+namespace obbetix.promostandards.interfaces.Infrastructure
+{
+    public interface IMapperSettings
+    {
+        bool ShowRequiredFieldsOnly();
+    }
+}
