@@ -15,7 +15,7 @@ namespace obbetix.promostandards.Tests
     /// </summary>
     public class ProgramFixture : IDisposable
     {
-        public static readonly Uri BaseAddress = new Uri("http://127.0.0.1:8090/");
+        public static readonly Uri BaseAddress = new Uri("http://127.0.0.1:" + (Environment.GetEnvironmentVariable("TEST_PORT") ?? "8090") + "/");
         private readonly List<ServiceHost> hosts = Program.Start(BaseAddress);
 
         public void Dispose()
