@@ -100,6 +100,7 @@ namespace obbetix.promostandards.wcf.api.Services
             logger.Info("SendPORequest: Id: " + request.Id + " PO: " + request.PO.OrderNumber + " Ip: " + ipAddress);
             try
             {
+                PreCheckSendPurchaseOrder(request, false);
                 var credentials = new Credentials { CustomerId = request.Id, Password = request.Password };
                 var awsCredentialHelper = new AWSCredentialHelper(credentialsDataService);
 
@@ -557,18 +558,22 @@ namespace obbetix.promostandards.wcf.api.Services
 
                     PsToObbetixConverter jsonConverter = new PsToObbetixConverter();
                     var part = lineOrder.PartArray.FirstOrDefault();
-                    // Each line must have a Configuration with at least one location, and the
-                    // first location must have at least one decoration. Only the first
-                    // decoration's name is used for the product-data lookup.
-                    var decorationData = lineOrder.Configuration.LocationArray.FirstOrDefault().DecorationArray.FirstOrDefault();
+                    // A line without Configuration or locations is undecorated: no lookup and no
+                    // design information. Only the first decoration's name of the first location
+                    // is used for the product-data lookup.
+                    var locations = lineOrder.Configuration?.LocationArray ?? new Location[0];
+                    var decorationData = locations.FirstOrDefault()?.DecorationArray?.FirstOrDefault();
                     DesignProductData productDataInfo = null;
                     // The lookup key is the first part's PartId plus the decoration name. When
                     // several rows match, only the first is used; when none match, null is passed
                     // to the converter.
-                    var productdatainfos = await purchaseOrderService.GetDesignProductData(credentials, part.PartId, decorationData.DecorationName);
-                    if (productdatainfos != null && productdatainfos.Any())
+                    if (decorationData != null)
                     {
-                        productDataInfo = productdatainfos.FirstOrDefault();
+                        var productdatainfos = await purchaseOrderService.GetDesignProductData(credentials, part.PartId, decorationData.DecorationName);
+                        if (productdatainfos != null && productdatainfos.Any())
+                        {
+                            productDataInfo = productdatainfos.FirstOrDefault();
+                        }
                     }
 
                     var orderDetail = new OrderDetails
@@ -584,9 +589,9 @@ namespace obbetix.promostandards.wcf.api.Services
                         InHandDate = lineOrder.RequestedShipDate,
                         OriginalDeliveryDate = DateTime.MinValue.ToString(),
                         DesignID = lineOrder.LineNumber,
-                        CustomDesign = lineOrder.Configuration.LocationArray.Length > 0 ? true : false,
-                        DesignInformation = lineOrder.Configuration.LocationArray.Length > 0 ? await jsonConverter.PsObjectToObbetixJson(credentials, orderHeader.OrderNumber, lineOrder.Configuration.LocationArray, productDataInfo) : null,
-                        SetupCharge = lineOrder.Configuration.ChargeArray
+                        CustomDesign = locations.Length > 0 ? true : false,
+                        DesignInformation = locations.Length > 0 ? await jsonConverter.PsObjectToObbetixJson(credentials, orderHeader.OrderNumber, locations, productDataInfo) : null,
+                        SetupCharge = lineOrder.Configuration?.ChargeArray
                     };
                     Orderdetails.Add(orderDetail);
                     line++;
