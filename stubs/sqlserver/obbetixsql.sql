@@ -197,7 +197,7 @@ BEGIN
 END //
 
 -- queryType: 1 purchase order number, 2 invoice number (both in referenceNumber),
--- 3 invoices dated on or after the date of statusTimeStamp (requestedDate),
+-- 3 invoices dated on the date of statusTimeStamp (requestedDate: PromoStandards Date Search),
 -- 4 invoices available at or after statusTimeStamp (availableTimeStamp).
 -- Two result sets: invoice headers, then the line items of those invoices.
 CREATE PROCEDURE PSGetInvoices(IN customerId VARCHAR(64), IN queryType INT, IN referenceNumber VARCHAR(64), IN statusTimeStamp DATETIME)
@@ -213,7 +213,7 @@ BEGIN
     WHERE i.InvoiceCustomer = customerId AND i.VoidDate IS NULL
       AND ((queryType = 1 AND i.PurchaseOrderNumber = referenceNumber)
         OR (queryType = 2 AND i.InvoiceNumber = referenceNumber)
-        OR (queryType = 3 AND i.InvoiceDate >= DATE(statusTimeStamp))
+        OR (queryType = 3 AND DATE(i.InvoiceDate) = DATE(statusTimeStamp))
         OR (queryType = 4 AND i.AvailableTimeStamp >= statusTimeStamp))
     ORDER BY i.InvoiceDate, i.InvoiceNumber;
 
@@ -224,12 +224,12 @@ BEGIN
     WHERE i.InvoiceCustomer = customerId AND i.VoidDate IS NULL
       AND ((queryType = 1 AND i.PurchaseOrderNumber = referenceNumber)
         OR (queryType = 2 AND i.InvoiceNumber = referenceNumber)
-        OR (queryType = 3 AND i.InvoiceDate >= DATE(statusTimeStamp))
+        OR (queryType = 3 AND DATE(i.InvoiceDate) = DATE(statusTimeStamp))
         OR (queryType = 4 AND i.AvailableTimeStamp >= statusTimeStamp))
     ORDER BY it.InvoiceNumber, it.InvoiceLineItemNumber;
 END //
 
--- Same query types as PSGetInvoices, over voided invoices; 3 and 4 compare the void date.
+-- Same query types as PSGetInvoices, over voided invoices; 3 (voided on that date) and 4 compare the void date.
 -- One result set: invoice number and void date.
 CREATE PROCEDURE PSGetVoidedInvoices(IN customerId VARCHAR(64), IN queryType INT, IN referenceNumber VARCHAR(64), IN statusTimeStamp DATETIME)
 BEGIN
@@ -238,7 +238,7 @@ BEGIN
     WHERE i.InvoiceCustomer = customerId AND i.VoidDate IS NOT NULL
       AND ((queryType = 1 AND i.PurchaseOrderNumber = referenceNumber)
         OR (queryType = 2 AND i.InvoiceNumber = referenceNumber)
-        OR (queryType = 3 AND i.VoidDate >= DATE(statusTimeStamp))
+        OR (queryType = 3 AND DATE(i.VoidDate) = DATE(statusTimeStamp))
         OR (queryType = 4 AND i.VoidDate >= statusTimeStamp))
     ORDER BY i.VoidDate, i.InvoiceNumber;
 END //
