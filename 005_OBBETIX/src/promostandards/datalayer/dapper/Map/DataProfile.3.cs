@@ -103,6 +103,9 @@ namespace obbetix.promostandards.datalayer.dapper.Map
             CreateMap<ProductItem, Product>()
                 .ForMember(dest => dest.ProductId, opt => opt.MapFrom(src => src.ProductId));
 
+            // The products read beside the FOB points, before they become ProductItem above.
+            CreateMap<FobPointProductData, ProductItem>();
+
 
 
             // Pricing and Configuration: Fob Point

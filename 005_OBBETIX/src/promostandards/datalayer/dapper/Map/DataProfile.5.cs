@@ -11,7 +11,7 @@ namespace obbetix.promostandards.datalayer.dapper.Map
     {
         /// <summary>
         /// Product data maps, from the stored rows to the entities and on to the response types.
-        /// Members are matched by name; a member with no namesake keeps its default.
+        /// Members are matched by name unless named here; a member with no namesake keeps its default.
         /// </summary>
         private void CreateProductDataMaps()
         {
@@ -20,7 +20,12 @@ namespace obbetix.promostandards.datalayer.dapper.Map
             CreateMap<datalayer.dapper.Models.ProductPartDetail, data.domain.Entities.ProductData.PartProductData>();
             CreateMap<datalayer.dapper.Models.FobPointData, data.domain.Entities.ProductData.FobPointDataItem>();
             CreateMap<datalayer.dapper.Models.ProductDataPrice, data.domain.Entities.ProductData.ProductDataPriceItem>();
-            CreateMap<data.domain.Entities.ProductData.ProductItem, data.domain.Entities.ProductData.ProductDataItem>();
+            CreateMap<data.domain.Entities.ProductData.RelatedProductData, api.domain.ProductData.RelatedProduct>()
+                .ForMember(d => d.RelationType, opt => opt.MapFrom(q => ContvertToRelation(q.RelationType)));
+            CreateMap<data.domain.Entities.ProductData.FobPointDataItem, api.domain.ProductData.FobPoint>();
+            CreateMap<data.domain.Entities.ProductData.ProductItem, data.domain.Entities.ProductData.ProductDataItem>()
+                .ForMember(d => d.RelatedProductArray, opt => opt.MapFrom(q => q.RelatedProducts))
+                .ForMember(d => d.FobPointArray, opt => opt.MapFrom(q => q.FobPoints));
             CreateMap<data.domain.Entities.ProductData.ProductDataItem, api.domain.ProductData.Product>();
             CreateMap<data.domain.Entities.ProductData.ProductPartItem, api.domain.ProductData.ProductDateModified>();
             CreateMap<data.domain.Entities.ProductData.ProductPartItem, api.domain.ProductData.ProductSellable>();
