@@ -401,15 +401,17 @@ INSERT INTO order_status_type (StatusID, StatusName, Description, Active) VALUES
 (99, 'Canceled', 'The order has been canceled', 1);
 
 INSERT INTO order_master (OrderId, PurchaseOrderNumber, VendorId, ShipComplete) VALUES
-('ORD-7001', 'PO-1001', 'V100', 0),
-('ORD-7002', 'PO-1002', 'V100', 1),
-('ORD-9001', 'PO-9001', 'V200', 1);
+('7001', 'PO-1001', 'V100', 0),
+('7002', 'PO-1002', 'V100', 1),
+('7003', 'PO-1003', 'V100', 0),
+('9001', 'PO-9001', 'V200', 1);
 
 INSERT INTO order_detail (FactoryOrderNumber, OrderId, ShipComplete) VALUES
-('SO-5001', 'ORD-7001', 1),
-('SO-5002', 'ORD-7001', 0),
-('SO-5003', 'ORD-7002', 1),
-('SO-9001', 'ORD-9001', 1);
+('SO-5001', '7001', 1),
+('SO-5002', '7001', 0),
+('SO-5003', '7002', 1),
+('SO-5004', '7003', 0),
+('SO-9001', '9001', 1);
 
 INSERT INTO order_status_detail (FactoryOrderNumber, StatusId, ResponseRequired, ValidTimeStamp, EstimatedShippingDate, EstimatedDeliveryDate) VALUES
 ('SO-5001', 10, 0, '2024-05-20 09:00:00', NULL, NULL),
@@ -424,12 +426,14 @@ INSERT INTO order_status_detail (FactoryOrderNumber, StatusId, ResponseRequired,
 ('SO-9001', 10, 0, '2024-06-01 12:00:00', NULL, NULL),
 ('SO-9001', 80, 0, '2024-06-04 12:00:00', '2024-06-04 00:00:00', '2024-06-06 00:00:00');
 
+-- Location 5 (SO-5004) has nothing shipped yet: no boxes.
 INSERT INTO shipment_location (AddressID, FactoryOrderNumber, ShipFromAddress_Address1, ShipFromAddress_city,
     ShipFromAddress_region, ShipFromAddress_postalcode, ShipToAddress_Address1, ShipToAddress_city, ShipToAddress_region,
     ShipToAddress_postalcode, Complete) VALUES
 (1, 'SO-5001', '100 Industrial Pkwy', 'Dallas', 'TX', '75201', '500 Market St', 'San Francisco', 'CA', '94105', 1),
 (2, 'SO-5001', '100 Industrial Pkwy', 'Dallas', 'TX', '75201', '20 Main St', 'Austin', 'TX', '78701', 1),
 (3, 'SO-5003', '100 Industrial Pkwy', 'Dallas', 'TX', '75201', '20 Main St', 'Austin', 'TX', '78701', 1),
+(5, 'SO-5004', '100 Industrial Pkwy', 'Dallas', 'TX', '75201', '500 Market St', 'San Francisco', 'CA', '94105', 0),
 (4, 'SO-9001', '100 Industrial Pkwy', 'Dallas', 'TX', '75201', '1 Harbor Rd', 'Boston', 'MA', '02110', 1);
 
 INSERT INTO shipment_box (BoxID, AddressID, FactoryOrderNumber, TrackingNumber, ShipmentDate, Carrier, ServiceName,
