@@ -29,7 +29,8 @@ namespace obbetix.promostandards.datalayer.dapper.Map
 
         /// <summary>
         /// Media content maps, from the stored rows to the entities and on to the response types.
-        /// Members are matched by name; a member with no namesake keeps its default.
+        /// Members are matched by name, except the class type members and the three arrays of a
+        /// media item, named below; a member with no source keeps its default.
         /// </summary>
         private void CreateMediaContentMaps()
         {
@@ -39,10 +40,15 @@ namespace obbetix.promostandards.datalayer.dapper.Map
             CreateMap<datalayer.dapper.Models.MediaContentItemDecorationData, data.domain.Entities.Media.MediaContentItemDecoration>();
             CreateMap<datalayer.dapper.Models.MediaContentItemLocationData, data.domain.Entities.Media.MediaContentItemLocation>();
             CreateMap<datalayer.dapper.Models.MediaContentItemData, data.domain.Entities.Media.MediaContentItem>();
-            CreateMap<data.domain.Entities.Media.MediaContentItemClassType, api.domain.Media.ClassType>();
+            CreateMap<data.domain.Entities.Media.MediaContentItemClassType, api.domain.Media.ClassType>()
+                .ForMember(dest => dest.ClassTypeId, opt => opt.MapFrom(src => src.ClassType))
+                .ForMember(dest => dest.ClassTypeName, opt => opt.MapFrom(src => src.ClassName));
             CreateMap<data.domain.Entities.Media.MediaContentItemDecoration, api.domain.Media.Decoration>();
             CreateMap<data.domain.Entities.Media.MediaContentItemLocation, api.domain.Media.Location>();
-            CreateMap<data.domain.Entities.Media.MediaContentItem, api.domain.Media.MediaContent>();
+            CreateMap<data.domain.Entities.Media.MediaContentItem, api.domain.Media.MediaContent>()
+                .ForMember(dest => dest.ClassTypeArray, opt => opt.MapFrom(src => src.ClassTypes))
+                .ForMember(dest => dest.DecorationArray, opt => opt.MapFrom(src => src.Decorations))
+                .ForMember(dest => dest.LocationArray, opt => opt.MapFrom(src => src.Locations));
         }
 
         /// <summary>
