@@ -44,6 +44,9 @@ namespace obbetix.promostandards.wcf.api.Host
         /// </summary>
         public static List<ServiceHost> Start(Uri baseAddress)
         {
+            // Mono's WCF keeps pool threads blocked in each listener's receive loop; with the pool's
+            // default minimum the first requests wait seconds for new threads.
+            ThreadPool.SetMinThreads(64, 64);
             var dbSettings = new DbSettings();
             var configSettings = new ConfigSettings();
             var gpInvSettings = new GPInvSettings();
