@@ -3,7 +3,7 @@ using Xunit;
 namespace obbetix.promostandards.Tests
 {
     /// <summary>
-    /// getFilterValues and getInventoryLevels on the sample tee (A1001: Navy S/M/L, Red M/L).
+    /// getFilterValues and getInventoryLevels on the sample tee (A1001: Navy S/M/L/XXL, Red M/L).
     /// </summary>
     [Collection("program")]
     public class InventoryTests
@@ -28,8 +28,8 @@ namespace obbetix.promostandards.Tests
         {
             var reply = FilterValues("A1001");
             Assert.Equal(new[] { "Navy", "Red" }, reply.All("partColor"));
-            Assert.Equal(new[] { "S", "M", "L" }, reply.All("labelSize"));
-            Assert.Equal(new[] { "A1001-Navy-S", "A1001-Navy-M", "A1001-Navy-L", "A1001-Red-M", "A1001-Red-L" }, reply.All("partId"));
+            Assert.Equal(new[] { "S", "M", "L", "2XL" }, reply.All("labelSize"));
+            Assert.Equal(new[] { "A1001-Navy-S", "A1001-Navy-M", "A1001-Navy-L", "A1001-Red-M", "A1001-Red-L", "A1001-Navy-XXL" }, reply.All("partId"));
         }
 
         [Fact]
@@ -42,8 +42,8 @@ namespace obbetix.promostandards.Tests
         public void InventoryLevelsListEveryPartWithItsQuantity()
         {
             var reply = Levels("A1001");
-            Assert.Equal(new[] { "A1001-Navy-S", "A1001-Navy-M", "A1001-Navy-L", "A1001-Red-M", "A1001-Red-L" }, reply.All("partId"));
-            Assert.Equal(new[] { "120.00", "80.00", "0.00", "45.00", "60.00" }, reply.All("value"));
+            Assert.Equal(new[] { "A1001-Navy-S", "A1001-Navy-M", "A1001-Navy-L", "A1001-Red-M", "A1001-Red-L", "A1001-Navy-XXL" }, reply.All("partId"));
+            Assert.Equal(new[] { "120.00", "80.00", "0.00", "45.00", "60.00", "25.00" }, reply.All("value"));
         }
 
         [Fact]
@@ -56,8 +56,9 @@ namespace obbetix.promostandards.Tests
         [Fact]
         public void ColourAndSizeFiltersBothApply()
         {
-            var reply = Levels("A1001", "<s:LabelSizeArray><s:labelSize>M</s:labelSize></s:LabelSizeArray><s:PartColorArray><s:partColor>Red</s:partColor></s:PartColorArray>");
-            Assert.Equal(new[] { "A1001-Red-M" }, reply.All("partId"));
+            // 2XL reaches the stored size XXL.
+            var reply = Levels("A1001", "<s:LabelSizeArray><s:labelSize>M</s:labelSize><s:labelSize>2XL</s:labelSize></s:LabelSizeArray><s:PartColorArray><s:partColor>Navy</s:partColor></s:PartColorArray>");
+            Assert.Equal(new[] { "A1001-Navy-M", "A1001-Navy-XXL" }, reply.All("partId"));
         }
 
         [Fact]

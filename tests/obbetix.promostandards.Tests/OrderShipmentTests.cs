@@ -27,6 +27,7 @@ namespace obbetix.promostandards.Tests
             Assert.Equal(new[] { "Dallas", "San Francisco", "Dallas", "Austin" }, reply.All("city"));
             Assert.Equal(new[] { "1Z999AA10123456784", "1Z999AA10123456795", "794644790132" }, reply.All("trackingNumber"));
             Assert.Equal(new[] { "UPS", "UPS", "FedEx" }, reply.All("carrier"));
+            Assert.Equal(new[] { "Ground", "Ground", "2Day" }, reply.All("shipmentMethod"));
         }
 
         [Fact]

@@ -41,7 +41,7 @@ namespace obbetix.promostandards.Tests
         {
             var reply = Details(2, "SO-5003");
             Assert.Equal("PO-1002", reply.First("purchaseOrderNumber"));
-            Assert.Equal(new[] { "10", "20", "80" }, reply.All("statusID"));
+            Assert.Equal(new[] { "10", "20", "75", "80" }, reply.All("statusID"));
         }
 
         [Fact]

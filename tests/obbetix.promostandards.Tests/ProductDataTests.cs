@@ -33,6 +33,8 @@ namespace obbetix.promostandards.Tests
             Assert.Equal(new[] { "8.5000", "7.2500", "6.5000" }, reply.All("price").Take(3));
             Assert.Equal(new[] { "1", "2" }, reply.All("fobId"));
             Assert.Equal("A2002", reply.Descendants().Single(e => e.Name.LocalName == "RelatedProduct").First("productId"));
+            Assert.Equal(new[] { "Front Screen Print", "Front Embroidery", "Back Screen Print", "Back Embroidery", "Left Sleeve Screen Print", "Left Sleeve Embroidery" },
+                reply.Descendants().Where(e => e.Name.LocalName == "LocationDecoration").Select(e => e.First("locationName") + " " + e.First("decorationName")));
         }
 
         [Fact]

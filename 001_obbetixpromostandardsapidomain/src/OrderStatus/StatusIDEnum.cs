@@ -44,10 +44,7 @@ namespace obbetix.promostandards.api.domain.OrderStatus
         [EnumMember(Value = "70")]
         N70 = 70,
 
-        /// <summary>
-        /// No Value here, so this member serializes by its member name while the integer is 75.
-        /// </summary>
-        [EnumMember]
+        [EnumMember(Value = "75")]
         N75 = 75,
 
         [EnumMember(Value = "80")]

@@ -249,11 +249,15 @@ namespace obbetix.promostandards.api.domain.ProductData
     }
 
     /// <summary>
-    /// Adds ProductPartArray at Order=13 after complianceInfoAvailable (12).
+    /// Adds LocationDecorationArray and ProductPartArray at Order=13 after complianceInfoAvailable
+    /// (12); with equal Order they go by name, so LocationDecorationArray comes first.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.promostandards.org/WSDL/ProductDataService/2.0.0/")]
     public class BaseProductPart : BaseProductCompliance
     {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Name="LocationDecorationArray", Order=13, IsRequired=false, EmitDefaultValue=false)]
+        public LocationDecoration[] LocationDecorationArray { get; set; }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="ProductPartArray", Order=13, IsRequired=false, EmitDefaultValue=false)]
         public ProductPart[] ProductPartArray { get; set; }

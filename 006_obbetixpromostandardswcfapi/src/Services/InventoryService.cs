@@ -134,7 +134,7 @@ namespace obbetix.promostandards.wcf.api.Services
                 {
                     if (request.Filter?.LabelSizeArray.Count > 0)
                     {
-                        labelSizeFilters.AddRange(request.Filter.LabelSizeArray.Select(labelSize => labelSize.ToString()));
+                        labelSizeFilters.AddRange(request.Filter.LabelSizeArray.Select(labelSize => mapper.Map<string>(labelSize)));
                     }
                 }
                 var PartIdFilters = new List<string>();

@@ -29,10 +29,11 @@ namespace obbetix.promostandards.datalayer.dapper.Map
 
         private void CreateOrderShipmentProfile()
         {
-            // BoxID differs in name from PackageId, so it needs an explicit mapping; the other
-            // package members map by name.
+            // BoxID and ServiceName differ in name from PackageId and ShipmentMethod, so they need
+            // explicit mappings; the other package members map by name.
             CreateMap<ShipmentBox, OrderShipmentPackage>()
-                .ForMember(dest => dest.PackageId, opt => opt.MapFrom(src => src.BoxID));
+                .ForMember(dest => dest.PackageId, opt => opt.MapFrom(src => src.BoxID))
+                .ForMember(dest => dest.ShipmentMethod, opt => opt.MapFrom(src => src.ServiceName));
 
             // Both address maps take Id from the same AddressID column, so the ship-to and
             // ship-from addresses of one location always carry the same Id.
