@@ -28,6 +28,8 @@ namespace obbetix.promostandards.Tests
             Assert.Equal(new[] { "Classic Cotton Tee Navy M", "Classic Cotton Tee Red L", "Credit: damaged Classic Cotton Tee Red L" }, reply.All("lineItemDescription"));
             Assert.Equal("1305.5", reply.First("invoiceAmount"));
             Assert.Equal("https://documents.example/invoices/V100/INV-10001.pdf", reply.First("invoiceDocumentUrl"));
+            // Made by the payment-link stand-in for company 2 and the partner's vendor.
+            Assert.Equal(new[] { "http://127.0.0.1:8086/pay/2/V100", "http://127.0.0.1:8086/pay/2/V100" }, reply.All("invoicePaymentUrl"));
         }
 
         [Fact]

@@ -9,6 +9,7 @@ using obbetix.promostandards.business.Helpers;
 using obbetix.promostandards.data.domain.Entities.Invoice;
 using obbetix.promostandards.data.domain.Entities.Security;
 using obbetix.promostandards.interfaces.Data;
+using obbetix.promostandards.interfaces.Infrastructure;
 using obbetix.promostandards.interfaces.Services;
 using Newtonsoft.Json;
 using RestSharp;
@@ -25,12 +26,14 @@ namespace obbetix.promostandards.business.Services
         readonly IInvoiceDataService invoiceData;
         readonly IMapper mapper;
         readonly IAWSCredentialDataService credentialsDataService;
+        readonly IConfigSettings configSettings;
         
-        public InvoicesService(IInvoiceDataService _invoiceData, IMapper _mapper, IAWSCredentialDataService _credentialsDataService)
+        public InvoicesService(IInvoiceDataService _invoiceData, IMapper _mapper, IAWSCredentialDataService _credentialsDataService, IConfigSettings _configSettings)
         {
             invoiceData = _invoiceData;
             mapper = _mapper;
             credentialsDataService = _credentialsDataService;            
+            configSettings = _configSettings;
         }
 
         public async Task<Invoice[]> GetInvoice(Credentials credentials, int queryType, string referenceNumber, DateTime? requestedDate, DateTime? availableTimeStamp)
@@ -104,14 +107,13 @@ namespace obbetix.promostandards.business.Services
             // Encoded ampersands would split the query string, so they are swapped for a
             // placeholder before the id goes into the URL.
             customer = customer.Replace("&AMP;", "***");
-            string url = "https://payments.example";
+            string url = configSettings.GetPaymentUrl();
             string apiPath = "/api/Encryption/GenerateLink";
 
             // Sets TLS 1.2 for the whole process, not only this call.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-            // A zero timeout is passed through to RestSharp unchanged.
-            RestClient client = new RestClient(new RestClientOptions(string.Format("{0}{1}?company={2}&customer={3}", url, apiPath, realm, customer)) { Timeout = TimeSpan.Zero }, null, null);
+            RestClient client = new RestClient(new RestClientOptions(string.Format("{0}{1}?company={2}&customer={3}", url, apiPath, realm, customer)), null, null);
             RestRequest request = new RestRequest();
 
             RestResponse response = await client.ExecuteGetAsync(request);

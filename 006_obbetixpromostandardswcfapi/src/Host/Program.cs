@@ -55,7 +55,7 @@ namespace obbetix.promostandards.wcf.api.Host
             IMapper mapper = CreateMapper(new MapperSettings());
 
             var inventory = new Business.InventoryService(credentialsDataService, new InventoryDataService(mapper, dbSettings), configSettings);
-            var invoices = new Business.InvoicesService(new InvoiceDataService(dbSettings, mapper), mapper, credentialsDataService);
+            var invoices = new Business.InvoicesService(new InvoiceDataService(dbSettings, mapper), mapper, credentialsDataService, configSettings);
             var orderStatus = new Business.OrderStatusService(credentialsDataService, new OrderStatusDataService(mapper, dbSettings));
             var orderShipment = new Business.OrderShipmentService(credentialsDataService, new OrderShipmentDataService(mapper, dbSettings));
             var mediaContents = new Business.MediaContentsService(new MediaContentDataService(dbSettings, mapper), mapper, credentialsDataService, configSettings);

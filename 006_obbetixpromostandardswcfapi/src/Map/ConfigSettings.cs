@@ -48,5 +48,10 @@ namespace obbetix.promostandards.wcf.api.Map
             // Needs an active HTTP request; outside one HttpContext.Current is null.
             return HttpContext.Current.Request.Url.Host;
         }
+
+        public string GetPaymentUrl()
+        {
+            return ConfigurationManager.AppSettings["PaymentURL"];
+        }
     }
 }

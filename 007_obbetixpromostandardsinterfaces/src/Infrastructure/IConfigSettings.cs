@@ -10,5 +10,6 @@ namespace obbetix.promostandards.interfaces.Infrastructure
         bool UseDefaultDomain();
         string GetDbConnection();
         string Host();
+        string GetPaymentUrl();
     }
 }
