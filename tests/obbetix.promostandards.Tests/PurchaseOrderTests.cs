@@ -78,6 +78,9 @@ namespace obbetix.promostandards.Tests
             Assert.Equal("UPS", header["Carrier"]);
             Assert.Equal("True", header["BlindShip"]);
             Assert.Contains("\"Firstname\": \"Jo\"", header["ShippingContact"]);
+            // The store stand-in (tools/setup.sh) logs each inventory sync it takes to logs/store.log.
+            string storeLog = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "logs", "store.log");
+            Assert.Contains("inventory synced for order " + Sent.Value + "\n", System.IO.File.ReadAllText(storeLog));
         }
 
         [Fact]

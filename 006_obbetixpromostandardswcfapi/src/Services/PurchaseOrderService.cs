@@ -135,7 +135,7 @@ namespace obbetix.promostandards.wcf.api.Services
                         // Item1 is used as the sync key. For example, a transaction number of 5231
                         // sends "5231" to the sync.
                         int customerNumber = Convert.ToInt32(transRes.Item1);
-                        await new LanvilinInventory().prod_lanvilin_inventory_syncAsync(customerNumber.ToString());
+                        await new LanvilinInventory().lanvilin_inventory_syncAsync(new Helpers.GPInvSettings(), customerNumber.ToString());
                     }
                     catch (Exception ex)
                     {

@@ -28,12 +28,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                 };
                 string gpjson = JsonConvert.SerializeObject(GP);
 
-                // TimeSpan.Zero is passed as the timeout; the request waits on RestSharp's
-                // handling of that value.
-                var client = new RestSharp.RestClient(new RestSharp.RestClientOptions(settings.GetGpInventorySyncUrl())
-                {
-                    Timeout = TimeSpan.Zero
-                });
+                var client = new RestSharp.RestClient(new RestSharp.RestClientOptions(settings.GetGpInventorySyncUrl()));
 
                 var request = new RestSharp.RestRequest();
 
