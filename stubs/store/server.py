@@ -3,13 +3,15 @@
 # posts to after a saved sendPO (GPInvSyncURL, header X-Key: ApiKeyGPInvSync): takes a POST with the
 # expected X-Key and a JSON body {"OrderId": "..."}, and prints a line naming that order (tools/setup.sh
 # sends it to logs/store.log); 401 for another key, 400 without an OrderId.
-import json, sys
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+import json, os, sys
+
+sys.path.insert(0, os.path.dirname(os.path.dirname(os.path.abspath(__file__))))
+from jsonhttp import JsonHandler, serve
 
 KEY = sys.argv[2] if len(sys.argv) > 2 else "local-sync-key"
 
 
-class Handler(BaseHTTPRequestHandler):
+class Handler(JsonHandler):
     def do_POST(self):
         data = self.rfile.read(int(self.headers.get("Content-Length") or 0))
         try:
@@ -17,22 +19,13 @@ class Handler(BaseHTTPRequestHandler):
         except (ValueError, AttributeError):
             order = None
         if self.headers.get("X-Key") != KEY:
-            status, answer = 401, {"message": "invalid key"}
+            self.answer(401, {"message": "invalid key"})
         elif not order:
-            status, answer = 400, {"message": "OrderId is required"}
+            self.answer(400, {"message": "OrderId is required"})
         else:
-            status, answer = 200, {"message": "inventory synced for order %s" % order}
             print("inventory synced for order %s" % order, flush=True)
-        body = json.dumps(answer).encode()
-        self.send_response(status)
-        self.send_header("Content-Type", "application/json")
-        self.send_header("Content-Length", str(len(body)))
-        self.end_headers()
-        self.wfile.write(body)
-
-    def log_message(self, *args):
-        pass
+            self.answer(200, {"message": "inventory synced for order %s" % order})
 
 
 if __name__ == "__main__":
-    ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 8087), Handler).serve_forever()
+    serve(Handler, 8087)
