@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace obbetix.promostandards.Tests
@@ -22,6 +23,8 @@ namespace obbetix.promostandards.Tests
         {
             var reply = Media("<s:productId>1001</s:productId><s:partId>A1001-BLK</s:partId>");
             Assert.Equal(new[] { "https://media.example.test/A1001/blk-front.jpg", "https://media.example.test/A1001/blk-back.jpg", "https://media.example.test/A1001/blk-decorated.jpg" }, reply.All("url"));
+            // url is a shared object, like productId and partId.
+            Assert.Equal("http://www.promostandards.org/WSDL/MediaService/1.0.0/SharedObjects/", reply.Descendants().First(e => e.Name.LocalName == "url").Name.NamespaceName);
             Assert.Equal(new[] { "1006", "2001", "2002", "1007", "2001" }, reply.All("classTypeId"));
             Assert.Equal(new[] { "Screen Print", "Embroidery" }, reply.All("decorationName"));
             Assert.Equal(new[] { "Front", "Back" }, reply.All("locationName"));

@@ -13,8 +13,7 @@ namespace obbetix.promostandards.api.domain.Inventory
         /// <summary>
         /// The list is created once and has no setter, so callers add to it rather than replace it.
         /// </summary>
-        [MessageHeader(Namespace = "http://www.promostandards.org/WSDL/Inventory/2.0.0/SharedObjects/")]
-        [MessageBodyMember(Name = "ServiceMessage")]
+        [MessageBodyMember(Name = "ServiceMessage", Namespace = "http://www.promostandards.org/WSDL/Inventory/2.0.0/SharedObjects/")]
         public List<ServiceMessage> ServiceMessage { get; } = new List<ServiceMessage>();
     }
 }

@@ -8,7 +8,7 @@ namespace obbetix.promostandards.api.domain.Media.BaseMedia
     // DataContract for all Media Content Content data objects messages
     // Version 1.0.0
     // Ref Element: <ns1:BaseUrl>
-    [DataContract(Namespace = "http://www.promostandards.org/WSDL/MediaService/1.0.0/")]
+    [DataContract(Namespace = "http://www.promostandards.org/WSDL/MediaService/1.0.0/SharedObjects/")]
     public class BaseUrl : BaseMediaContent
     {
         /// <summary>
