@@ -120,11 +120,11 @@ namespace obbetix.promostandards.business.Services
                     skuFilter = newSkuFilter;
                 }
                 // As soon as one filter has entries, all three are turned into lists on the next
-                // line, so a null filter beside a non-empty one fails there and surfaces as a bare
-                // GeneralException.
+                // line; a null filter beside a non-empty one stays null, which the data layer
+                // treats as no filter on that field.
                 if (colorFilter != null && colorFilter.Any() || (skuFilter != null && skuFilter.Any() || (labelSizeFilter != null && labelSizeFilter.Any())))
                 {
-                    items = await inventoryDataService.GetItemInventoryDetails(itemCode, colorFilter.ToList(), skuFilter.ToList(), labelSizeFilter.ToList());                    
+                    items = await inventoryDataService.GetItemInventoryDetails(itemCode, colorFilter?.ToList(), skuFilter?.ToList(), labelSizeFilter?.ToList());                    
 
                     // An empty filtered result is reported as 630 (part not found), while an empty
                     // unfiltered result is 600 (product not found).
@@ -175,9 +175,9 @@ namespace obbetix.promostandards.business.Services
                     foreach (var inventoryItem in item.InventoryItemLocations)
                     {
                         // These are set from the parent item's codes, which already carry "A" from
-                        // the lines above, so location codes end up with the prefix twice.
-                        inventoryItem.ItemDetail.Item.ItemCode = "A" + item.ItemDetail.Item.ItemCode;
-                        inventoryItem.ItemDetail.Item.ProductId = "A" + item.ItemDetail.Item.ProductId;
+                        // the lines above.
+                        inventoryItem.ItemDetail.Item.ItemCode = item.ItemDetail.Item.ItemCode;
+                        inventoryItem.ItemDetail.Item.ProductId = item.ItemDetail.Item.ProductId;
                     }
                 }
             }

@@ -113,7 +113,7 @@ namespace obbetix.promostandards.business.Services
             // Sets TLS 1.2 for the whole process, not only this call.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-            RestClient client = new RestClient(new RestClientOptions(string.Format("{0}{1}?company={2}&customer={3}", url, apiPath, realm, customer)), null, null);
+            using RestClient client = new RestClient(new RestClientOptions(string.Format("{0}{1}?company={2}&customer={3}", url, apiPath, realm, customer)), null, null);
             RestRequest request = new RestRequest();
 
             RestResponse response = await client.ExecuteGetAsync(request);

@@ -266,8 +266,9 @@ namespace obbetix.promostandards.business.Services
                 {
                     // This runs after filtering, so only locations that survived are renamed. The
                     // location objects are changed in place. For example, "Front" with first
-                    // decoration "Screen Print" becomes "Front-Screen Print".
-                    foreach (var l in resp.LocationArray)
+                    // decoration "Screen Print" becomes "Front-Screen Print"; a location without
+                    // decorations keeps its name.
+                    foreach (var l in resp.LocationArray.Where(location => location.DecorationArray.Any()))
                     {
                         l.LocationName += "-" + l.DecorationArray.FirstOrDefault().DecorationName;
                     }

@@ -58,6 +58,10 @@ namespace obbetix.promostandards.business.Services
                     throw new GeneralException(130, "Product Id not found");
                 }
                 wsApi = mapper.Map<ProductDataItem>(product);
+                // wsApi is dereferenced here without a null check, so a mapper returning null ends
+                // up as code 999 rather than reaching the 130 check below.
+                //Set part
+                wsApi.ProductPartArray = SetProductPart(product.ProductParts, product.ApparelStyle, product.Labelsize);
 
                 if (wsApi != null && wsApi.ProductPartArray != null)
                 {
@@ -81,15 +85,11 @@ namespace obbetix.promostandards.business.Services
                         part1.ColorArray = colors;
                     }
                 }
-                // wsApi is dereferenced here without a null check, so a mapper returning null ends
-                // up as code 999 rather than reaching the 130 check below.
                 wsApi.Export = false;
                 //Set location decoration
                 wsApi.LocationDecorationArray = SetLocationDecoration(product.Decorations, product.Locations);
                 //Set category and subcategory
                 wsApi.ProductCategoryArray = SetCategorySubCategory(product.Category, product.SubCategory);
-                //Set part
-                wsApi.ProductPartArray = SetProductPart(product.ProductParts, product.ApparelStyle, product.Labelsize);
                 //Set prices
                 if (product.ProductDataPrices !=  null)
                 {
@@ -262,9 +262,8 @@ namespace obbetix.promostandards.business.Services
         {
             List<ProductPart> productParts = new List<ProductPart>();
 
-            // Split keeps surrounding spaces, so " Medium" does not match "medium" in
-            // ConvertToSizeEnum and falls to ADULT.
-            string[] sizesAll = size?.Split(',') ?? new string[0];
+            // Surrounding spaces are trimmed, so " Medium" matches "medium" in ConvertToSizeEnum.
+            string[] sizesAll = size?.Split(',').Select(s => s.Trim()).ToArray() ?? new string[0];
 
             if (!string.IsNullOrWhiteSpace(size) && sizesAll.Length > 0)
             {
