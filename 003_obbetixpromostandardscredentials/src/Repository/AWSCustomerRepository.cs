@@ -26,9 +26,9 @@ namespace obbetix.promostandards.credentials.Repository
         /// <returns></returns>
         public VendorAccountService GetAccountService(string customerName)
         {
-            var restClient = new RestClient(credentialSettings.GetAWSCredentialURL());
+            using var restClient = new RestClient(credentialSettings.GetAWSCredentialURL());
             var restRequest = new RestRequest(credentialSettings.GetAWSCredentialEndpoint(customerName), Method.Get);
-            var restResponse = restClient.Get(restRequest);
+            var restResponse = restClient.ExecuteGet(restRequest);
             if (restResponse.StatusCode == HttpStatusCode.OK)
             {
                 return JsonConvert.DeserializeObject<VendorAccountService>(restResponse.Content);
