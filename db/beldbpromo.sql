@@ -436,10 +436,11 @@ INSERT INTO decoration_color (ColorId, LocationId, ColorName) VALUES
 
 INSERT INTO fob_point (FobId, FobPostalCode, FobCity, FobState, FobCountry, Currency) VALUES
 (1, '75001', 'Addison', 'TX', 'US', 'USD'),
-(2, '90210', 'Beverly Hills', 'CA', 'US', 'USD');
+(2, '90210', 'Beverly Hills', 'CA', 'US', 'USD'),
+(3, 'M5V 2T6', 'Toronto', 'ON', 'CA', 'CAD');
 
 INSERT INTO product_fob (ProductCode, FobId) VALUES
-('A1001', 1), ('A1001', 2), ('A2002', 1);
+('A1001', 1), ('A1001', 2), ('A2002', 1), ('A2002', 3);
 
 INSERT INTO charge (ChargeId, ProductCode, ChargeName, ChargeType, ChargeDescription) VALUES
 (1, 'A1001', 'Screen Setup',     'Setup', 'Screen setup per colour per location'),
@@ -472,7 +473,8 @@ INSERT INTO config_price (ProductCode, PartId, ColorMode, PrintMethod, QtyMin, U
 ('A2002', 'A2002-WHT', 'Blank',   'Blank',        1,   4.25, 'EA', '2024-01-01', '2026-12-31'),
 ('A2002', 'A2002-WHT', 'Blank',   'Blank',        72,  3.50, 'EA', '2024-01-01', '2026-12-31'),
 ('A2002', 'A2002-WHT', '1 Color', 'Pad Print',    72,  5.10, 'EA', '2024-01-01', '2026-12-31'),
-('A2002', 'A2002-BLU', 'Blank',   'Blank',        1,   4.50, 'EA', '2024-01-01', '2026-12-31');
+('A2002', 'A2002-BLU', 'Blank',   'Blank',        1,   4.50, 'EA', '2024-01-01', '2026-12-31'),
+('A2002', 'A2002-BLU', 'Full Color', 'Full color', 72,  5.60, 'EA', '2024-01-01', '2026-12-31');
 
 INSERT INTO media (MediaId, ProductCode, PartId, Url, MediaType, SinglePart, DecorationName, LastChangeDate) VALUES
 (1, 'A1001', 'A1001-BLK', 'https://media.example.test/A1001/blk-front.jpg',     'Image',    0, NULL,           '2024-03-15 10:00:00'),

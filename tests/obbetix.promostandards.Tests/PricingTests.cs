@@ -28,10 +28,10 @@ namespace obbetix.promostandards.Tests
             return Call("getDecorationColors", "GetDecorationColorsRequest", "<s:locationId>1</s:locationId><s:productId>" + productId + "</s:productId>" + Localization);
         }
 
-        private static XElement ConfigurationAndPricing(string productId)
+        private static XElement ConfigurationAndPricing(string productId, string configurationType = "Blank")
         {
             return Call("getConfigurationAndPricing", "GetConfigurationAndPricingRequest", "<s:productId>" + productId + "</s:productId>"
-                + "<s:currency>USD</s:currency><s:fobId>1</s:fobId><s:priceType>List</s:priceType>" + Localization + "<s:configurationType>Blank</s:configurationType>");
+                + "<s:currency>USD</s:currency><s:fobId>1</s:fobId><s:priceType>List</s:priceType>" + Localization + "<s:configurationType>" + configurationType + "</s:configurationType>");
         }
 
         [Fact]
@@ -57,6 +57,14 @@ namespace obbetix.promostandards.Tests
         }
 
         [Fact]
+        public void EachFobPointCarriesItsOwnCurrency()
+        {
+            var reply = Call("getFobPoints", "GetFobPointsRequest", "<s:productId>2002</s:productId>" + Localization);
+            Assert.Equal(new[] { "Addison", "Toronto" }, reply.All("fobCity"));
+            Assert.Equal(new[] { "USD", "CAD" }, reply.All("currency"));
+        }
+
+        [Fact]
         public void GetAvailableChargesListsTheCharges()
         {
             var reply = Call("getAvailableCharges", "GetAvailableChargesRequest", "<s:productId>2002</s:productId>" + Localization);
@@ -70,6 +78,15 @@ namespace obbetix.promostandards.Tests
             Assert.Equal(new[] { "A1001-BLK", "A1001-WHT" }, reply.All("partId"));
             Assert.Equal(new[] { "1", "50", "1", "50" }, reply.All("minQuantity"));
             Assert.Equal(new[] { "8.5", "7.25", "8", "6.95" }, reply.All("price"));
+        }
+
+        [Fact]
+        public void ColourModeAndMethodDifferingOnlyInCaseMakeOneDecoration()
+        {
+            // A2002-BLU is priced as colour mode "Full Color" with print method "Full color".
+            var reply = ConfigurationAndPricing("2002", "Decorated");
+            Assert.Equal(new[] { "A2002-BLU", "A2002-WHT" }, reply.All("partId"));
+            Assert.Contains("Full Color", reply.All("decorationName"));
         }
 
         [Fact]

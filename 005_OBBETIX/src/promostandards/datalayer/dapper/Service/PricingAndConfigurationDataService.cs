@@ -133,15 +133,13 @@ namespace obbetix.promostandards.datalayer.dapper.Service
 
                     fobPointItems = mapper.Map<List<FobPointItem>>(fobPointData);
 
-                    // Every FOB point gets the same full product list and the currency of the
-                    // first FOB row. An empty first result set yields an empty list and the loop
-                    // body never runs.
+                    // Every FOB point gets the same full product list and the currency of its own
+                    // FOB row. An empty first result set yields an empty list and the loop body
+                    // never runs.
                     foreach (var item in fobPointItems)
                     {
                         item.Products = mapper.Map<ProductItem[]>(productData);
-                        // All FOB points share that first row's currency, whatever their own row
-                        // held.
-                        item.Currency = new[] { new CurrencyItem { Currency = fobPointData[0].Currency } };
+                        item.Currency = new[] { new CurrencyItem { Currency = fobPointData[fobPointItems.IndexOf(item)].Currency } };
                     }
 
                     return fobPointItems;
@@ -256,13 +254,13 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                     foreach (var decorationCombo in unqDecoreAndPrintMethods)
                     {
                         string dc = decorationCombo.colorMode.Trim() + "-" + decorationCombo.printMethod.Trim();
-                        // When colour mode and print method are equal after trimming, the name is
-                        // just the colour mode, otherwise "mode-method". The part loop below
-                        // rebuilds this name in lower case to find the decoration, so both rules
-                        // must stay identical.
+                        // When colour mode and print method are equal after trimming, ignoring
+                        // case, the name is just the colour mode, otherwise "mode-method". The part
+                        // loop below rebuilds this name in lower case to find the decoration, so
+                        // both rules must stay identical.
                         decorationItemData.Add(new ConfigurationDecorationItemData
                         {
-                            DecorationName = decorationCombo.colorMode.Trim() == decorationCombo.printMethod.Trim() ? decorationCombo.colorMode.Trim() : dc,
+                            DecorationName = decorationCombo.colorMode.ToLower().Trim() == decorationCombo.printMethod.ToLower().Trim() ? decorationCombo.colorMode.Trim() : dc,
                             AllowSubForDefaultLocation = true,
                             AllowSubForDefaultMethod = true,
                             DefaultDecoration = false,

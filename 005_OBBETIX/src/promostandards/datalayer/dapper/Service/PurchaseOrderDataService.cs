@@ -113,7 +113,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                 cmd.Connection.Open();
                 // CloseConnection ties the connection's lifetime to the reader, so closing the
                 // reader closes the connection.
-                MySqlDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                using MySqlDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 List<OrderTypes> orderTypesList = new List<OrderTypes>();
 
                 while (reader.Read())
