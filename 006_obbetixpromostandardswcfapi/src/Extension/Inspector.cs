@@ -17,15 +17,18 @@ namespace obbetix.promostandards.wcf.api.Extension
     /// </summary>
     public class Inspector : IDispatchMessageInspector, IParameterInspector, IClientMessageInspector
     {
+        private static readonly object requestFileLock = new object();
+
         public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext)
         {
             // Password element contents are masked before anything is written, whatever the
             // namespace prefix or letter case of the tag.
             var requestText = Regex.Replace(request.ToString(), "(<(?:\\w+:)?password>)[^<]*(</(?:\\w+:)?password>)", "$1***$2", RegexOptions.IgnoreCase);
             var requestBody = JsonConvert.SerializeObject(requestText);
-            // Each request overwrites the same temp file, so only the latest request is kept and
-            // concurrent requests can overwrite each other's output.
-            System.IO.File.WriteAllText(Path.Combine(Path.GetTempPath(), "request.txt"), requestBody);
+            // Each request overwrites the same temp file, so only the latest request is kept;
+            // concurrent requests take turns writing it.
+            lock (requestFileLock)
+                System.IO.File.WriteAllText(Path.Combine(Path.GetTempPath(), "request.txt"), requestBody);
             return null;
         }
 
@@ -286,9 +289,10 @@ namespace obbetix.promostandards.wcf.api.Extension
             if (!success)
                 return oldMessage;
             ms = new MemoryStream(Encoding.UTF8.GetBytes(messageBody));
-            // Default reader quotas and an int.MaxValue header limit apply to the rebuilt message,
-            // and it keeps the original SOAP version.
-            Message newMessage = Message.CreateMessage(XmlDictionaryReader.CreateTextReader(ms, new XmlDictionaryReaderQuotas()), int.MaxValue, oldMessage.Version);
+            // The rebuilt message is read with the largest reader quotas and an int.MaxValue
+            // header limit, keeps the original SOAP version, and is buffered so that the later
+            // checks can read its text.
+            Message newMessage = Message.CreateMessage(XmlDictionaryReader.CreateTextReader(ms, XmlDictionaryReaderQuotas.Max), int.MaxValue, oldMessage.Version).CreateBufferedCopy(int.MaxValue).CreateMessage();
             // Properties are copied so the rebuilt reply keeps the settings WCF attached to the
             // original.
             newMessage.Properties.CopyProperties(oldMessage.Properties);

@@ -95,9 +95,7 @@ namespace obbetix.promostandards.wcf.api.Services
             var wcfContext = OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
             ipAddress = wcfContext != null ? wcfContext.Address : "0.0.0.0";
             var response = new SendPOResponse();
-            // request.PO is read here, before the try block, so a failure on this line is not
-            // turned into a service message.
-            logger.Info("SendPORequest: Id: " + request.Id + " PO: " + request.PO.OrderNumber + " Ip: " + ipAddress);
+            logger.Info("SendPORequest: Id: " + request.Id + " PO: " + request.PO?.OrderNumber + " Ip: " + ipAddress);
             try
             {
                 PreCheckSendPurchaseOrder(request, false);
@@ -392,7 +390,7 @@ namespace obbetix.promostandards.wcf.api.Services
                     // An empty or missing AttentionTo leaves both name parts as empty strings.
                     if (order.ContactDetails != null && !String.IsNullOrEmpty(order.ContactDetails.AttentionTo))
                     {
-                        string[] names = order.ContactDetails.AttentionTo.Split(new char[] { ' ' });
+                        string[] names = order.ContactDetails.AttentionTo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                         if (names.Any())
                         {
@@ -405,11 +403,10 @@ namespace obbetix.promostandards.wcf.api.Services
                                 }
                                 else
                                 {
-                                    // Every word after the first is appended with a trailing
-                                    // space. "Ann Marie Lee" gives first name "Ann" and last name
-                                    // "Marie Lee ". A double space adds an empty word, so "Ann
-                                    // Lee" gives last name " Lee ".
-                                    BillLastName = BillLastName + name + " ";
+                                    // Every word after the first is appended, one space apart.
+                                    // "Ann Marie Lee" gives first name "Ann" and last name "Marie
+                                    // Lee"; repeated spaces add no empty words.
+                                    BillLastName = (BillLastName + " " + name).TrimStart();
                                 }
                                 i++;
                             }
@@ -458,7 +455,7 @@ namespace obbetix.promostandards.wcf.api.Services
                         string ShipLastName = string.Empty;
                         if (shippingAddress.ContactDetails != null && !String.IsNullOrEmpty(shippingAddress.ContactDetails.AttentionTo))
                         {
-                            string[] names = shippingAddress.ContactDetails.AttentionTo.Split(new char[] { ' ' });
+                            string[] names = shippingAddress.ContactDetails.AttentionTo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                             if (names.Any())
                             {
@@ -472,8 +469,8 @@ namespace obbetix.promostandards.wcf.api.Services
                                     else
                                     {
                                         // The same split applies to the ship-to name. "Jo Smith"
-                                        // gives first name "Jo" and last name "Smith ".
-                                        ShipLastName = ShipLastName + name + " ";
+                                        // gives first name "Jo" and last name "Smith".
+                                        ShipLastName = (ShipLastName + " " + name).TrimStart();
                                     }
                                     i++;
                                 }
@@ -524,7 +521,7 @@ namespace obbetix.promostandards.wcf.api.Services
                 BillingContact = Billcontact,
                 ShippingContact = Shipcontact,
                 OrderAmount = Convert.ToDouble(purchaseOrderType.TotalAmount),
-                InHandDate = purchaseOrderType.LineItemArray.First().RequestedInHands,
+                InHandDate = purchaseOrderType.LineItemArray?.FirstOrDefault()?.RequestedInHands,
                 TaxAmount = Convert.ToDouble(taxAmount),
                 BPCustomer = vendorId,
                 PartnerID = "BP",
@@ -557,7 +554,7 @@ namespace obbetix.promostandards.wcf.api.Services
                     }
 
                     PsToObbetixConverter jsonConverter = new PsToObbetixConverter();
-                    var part = lineOrder.PartArray.FirstOrDefault();
+                    var part = lineOrder.PartArray?.FirstOrDefault();
                     // A line without Configuration or locations is undecorated: no lookup and no
                     // design information. Only the first decoration's name of the first location
                     // is used for the product-data lookup.
@@ -569,7 +566,7 @@ namespace obbetix.promostandards.wcf.api.Services
                     // to the converter.
                     if (decorationData != null)
                     {
-                        var productdatainfos = await purchaseOrderService.GetDesignProductData(credentials, part.PartId, decorationData.DecorationName);
+                        var productdatainfos = await purchaseOrderService.GetDesignProductData(credentials, part?.PartId, decorationData.DecorationName);
                         if (productdatainfos != null && productdatainfos.Any())
                         {
                             productDataInfo = productdatainfos.FirstOrDefault();
@@ -586,7 +583,7 @@ namespace obbetix.promostandards.wcf.api.Services
                         ItemColor = itemColor,
                         ItemTax = taxAmount.ToString(),
                         ItemSize = null,
-                        InHandDate = lineOrder.RequestedShipDate,
+                        InHandDate = lineOrder.RequestedInHands,
                         OriginalDeliveryDate = DateTime.MinValue.ToString(),
                         DesignID = lineOrder.LineNumber,
                         CustomDesign = locations.Length > 0 ? true : false,
