@@ -1,4 +1,4 @@
 namespace obbetix.promostandards.api.domain.Attributes
 {
-    // Imported by ServiceProfileRequired.3.cs; no type of its own is used from it yet.
+    // Imported by the ServiceProfileRequired profile; it declares no types.
 }

@@ -6,7 +6,7 @@ namespace obbetix.promostandards.api.domain.Inventory
     /// ISO 3166-1 alpha-2 country codes; the member name is the text sent on the wire.
     /// </summary>
     [DataContract(Namespace = "http://www.promostandards.org/WSDL/Inventory/2.0.0/SharedObjects/")]
-    public enum ISO3166CountyCodeEnum
+    public enum ISO3166CountryCodeEnum
     {
         [EnumMember] AD, [EnumMember] AE, [EnumMember] AF, [EnumMember] AG, [EnumMember] AI, [EnumMember] AL, [EnumMember] AM, [EnumMember] AO, [EnumMember] AQ, [EnumMember] AR, [EnumMember] AS, [EnumMember] AT, [EnumMember] AU, [EnumMember] AW, [EnumMember] AX, [EnumMember] AZ,
         [EnumMember] BA, [EnumMember] BB, [EnumMember] BD, [EnumMember] BE, [EnumMember] BF, [EnumMember] BG, [EnumMember] BH, [EnumMember] BI, [EnumMember] BJ, [EnumMember] BL, [EnumMember] BM, [EnumMember] BN, [EnumMember] BO, [EnumMember] BQ, [EnumMember] BR, [EnumMember] BS, [EnumMember] BT, [EnumMember] BV, [EnumMember] BW, [EnumMember] BY, [EnumMember] BZ,

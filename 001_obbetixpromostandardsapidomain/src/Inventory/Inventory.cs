@@ -115,7 +115,7 @@ namespace obbetix.promostandards.api.domain.Inventory
         public string PostalCode { get; set; }
 
         [DataMember(IsRequired = false)]
-        public ISO3166CountyCodeEnum? Country { get; set; }
+        public ISO3166CountryCodeEnum? Country { get; set; }
 
         /// <summary>
         /// Starts as a new Quantity, so an unset location reports the default unit with value 0.

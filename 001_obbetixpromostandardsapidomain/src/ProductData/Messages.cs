@@ -224,7 +224,7 @@ namespace obbetix.promostandards.api.domain.ProductData
     /// Adds export at Order=7 on top of the brand layer.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.promostandards.org/WSDL/ProductDataService/2.0.0/")]
-    public class BaseProductExport : BaseProdutBrand
+    public class BaseProductExport : BaseProductBrand
     {
         
         /// <summary>
@@ -431,7 +431,7 @@ namespace obbetix.promostandards.api.domain.ProductData
     /// Adds productBrand at Order=6, between the keywords (5) and export (7).
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.promostandards.org/WSDL/ProductDataService/2.0.0/SharedObjects/")]
-    public class BaseProdutBrand : BaseProductMarketing
+    public class BaseProductBrand : BaseProductMarketing
     {
         
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="productBrand", Order=6)]

@@ -1,5 +1,4 @@
-// Developer-defined type: AccountDetails
-namespace obbetix.promostandards.api.domain.PurchaseOrder 
+namespace obbetix.promostandards.api.domain.PurchaseOrder
 {
     /// <summary>
     /// No Name or Namespace is given, so the contract takes the class name and a namespace derived

@@ -1,4 +1,4 @@
-namespace obbetix.promostandards.api.domain.Enum.PurchaseOrderv
+namespace obbetix.promostandards.api.domain.Enum.PurchaseOrder
 {
     /// <summary>
     /// Implicit values; ArtworkToFollow is 3 by position.

@@ -1,4 +1,4 @@
 namespace obbetix.promostandards.api.domain.ProductData.ExtensionSerialization
 {
-    // Imported by ProductDataService.cs; no type of its own is used from it yet.
+    // Imported by ProductDataService.cs; it declares no types.
 }

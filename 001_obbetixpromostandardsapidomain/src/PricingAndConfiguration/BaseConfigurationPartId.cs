@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace obbetix.promostandards.api.domain.PricingAndConfiguration
 {
     [DataContract(Namespace = "http://www.promostandards.org/WSDL/PricingAndConfiguration/1.0.0/SharedObjects/")]
-    public partial class BaseConfigrationPartId 
+    public partial class BaseConfigurationPartId 
     {
         /// <summary>
         /// partDescription has no default and stays null unless set.
