@@ -7,7 +7,7 @@ namespace obbetix.promostandards.business.Exceptions
         /// <summary>
         /// The bracketed details section is always empty, and Code defaults to 999.
         /// </summary>
-        public GeneralException() : base("General Error – Contact the System Service Provider Details: [" + string.Empty + "]")
+        public GeneralException() : base("General Error – Contact the System Service Provider Details: []")
         {
             Code = 999;
         }

@@ -18,7 +18,7 @@ namespace obbetix.promostandards.business.Helpers
         }
 
         /// <summary>
-        /// Returns the data layer's message when the code is 1. Known failure codes become
+        /// Returns the vendor id when the code is 1. Known failure codes become
         /// CredentialsException, and any other code becomes GeneralException 999.
         /// </summary>
         public string ValidateCredentials(Credentials credentials, PromoStandardServiceEnum serviceType)
@@ -30,11 +30,11 @@ namespace obbetix.promostandards.business.Helpers
                 throw new CredentialsException(CredentialCodeErrorEnum.AuthenticationCredentialsRequired);
             }
 
-            var resultCode = credentialsDataService.ValidateCredentials(credentials, serviceType, out string errorMessage);
+            var resultCode = credentialsDataService.ValidateCredentials(credentials, serviceType, out string vendorId);
             switch (resultCode)
             {
                 case 1:
-                    return errorMessage;
+                    return vendorId;
                 // These cases rely on the enum's numeric values matching the data layer's result
                 // codes.
                 case (int)CredentialCodeErrorEnum.IDNotFound:

@@ -189,8 +189,7 @@ namespace obbetix.promostandards.business.Services
         /// </summary>
         string NormalizeProductCode(string productId)
         {
-            productId = productId.Substring(1);
-            return productId;
+            return productId.Substring(1);
         }
     }
 

@@ -59,8 +59,6 @@ namespace obbetix.promostandards.business.Services
                 {
                     invoice.InvoiceDocumentUrl = GetInvoiceLink(vendorId, invoice.InvoiceNumber);
                     invoice.InvoicePaymentUrl = paymentLink;
-
-                    invoice.InvoiceDocumentUrl = GetInvoiceLink(vendorId, invoice.InvoiceNumber);
                 }
             }
             catch (GeneralException)

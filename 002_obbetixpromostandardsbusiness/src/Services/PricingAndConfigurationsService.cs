@@ -55,8 +55,7 @@ namespace obbetix.promostandards.business.Services
                 {
                     throw new GeneralException(999, "General Error – Contact the System Service Provider Details");
                 }
-                var rollIds = mapper.Map<AvailableLocation[]>(resp);
-                return rollIds;
+                return mapper.Map<AvailableLocation[]>(resp);
             }
             catch(GeneralException)
             {
@@ -84,8 +83,7 @@ namespace obbetix.promostandards.business.Services
                 {
                     throw new GeneralException(400, "Product Id not found");
                 }
-                var rollIds = mapper.Map<DecorationColors>(resp);
-                return rollIds;
+                return mapper.Map<DecorationColors>(resp);
             }
             catch(GeneralException)
             {
@@ -111,8 +109,7 @@ namespace obbetix.promostandards.business.Services
                 {
                     throw new GeneralException(403, "fobId not found");
                 }
-                var rollIds = mapper.Map<FobPoint[]>(resp);
-                return rollIds;
+                return mapper.Map<FobPoint[]>(resp);
             }
             catch (GeneralException)
             {
@@ -138,8 +135,7 @@ namespace obbetix.promostandards.business.Services
                 {
                     throw new GeneralException(999, "General Error");
                 }
-                var rollIds = mapper.Map<AvailableCharge[]>(resp);
-                return rollIds;
+                return mapper.Map<AvailableCharge[]>(resp);
             }
             catch (GeneralException)
             {
@@ -154,9 +150,9 @@ namespace obbetix.promostandards.business.Services
         public async Task<Configuration> GetConfigurationAndPricing(data.domain.Entities.Security.Credentials credentials, string p_itemCode, string p_partId, string p_currency, string p_fobId, string p_priceType, string p_configurationType)
         {
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
-            // The version returned by credential validation is passed on to the data layer, which
-            // can shape the result by service version.
-            var serviceVersion = credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
+            // The vendor id returned by credential validation is passed on to the data layer as its
+            // customer.
+            var vendorId = credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
 
             // This is set only for the customer id "asi", compared case-insensitively. It changes
             // both the data query and the location names further down.
@@ -173,7 +169,7 @@ namespace obbetix.promostandards.business.Services
 
                 // The raw price type is sent to the data layer, and only afterwards is it checked
                 // against the supported values.
-                var resp = await pricingAndConfiguration.GetConfigurationAndPricing(credentials.CustomerId, p_itemCode, p_partId, p_priceType, serviceVersion, uniqueLocations);
+                var resp = await pricingAndConfiguration.GetConfigurationAndPricing(credentials.CustomerId, p_itemCode, p_partId, p_priceType, vendorId, uniqueLocations);
                 if (resp == null)
                 {
                     throw new GeneralException(400, "productID not found");
@@ -276,8 +272,7 @@ namespace obbetix.promostandards.business.Services
 
                 // Mapping happens last so that the filtering and renaming above are reflected in
                 // the response.
-                var respMapped = mapper.Map<Configuration>(resp);
-                return respMapped;
+                return mapper.Map<Configuration>(resp);
             }
             catch (GeneralException)
             {

@@ -68,21 +68,21 @@ namespace obbetix.promostandards.business.Services
                     // This loop fills each mapped part's colours from every entity part sharing
                     // its PartId, with the first match as the primary colour; none found leaves
                     // PrimaryColor null.
-                    foreach (var part1 in wsApi.ProductPartArray)
+                    foreach (var productPart in wsApi.ProductPartArray)
                     {
                         var colors = product.ProductParts
-                            .Where(e => e.PartId == part1.PartId)
+                            .Where(e => e.PartId == productPart.PartId)
                             .Select(e => new obbetix.promostandards.api.domain.ProductData.Color { ColorName = e.ColorName, Hex = e.Hex })
                             .ToArray();
 
                         var color = colors != null && colors.Length != 0 ? colors[0] : null;
 
                         if (color != null)
-                            part1.PrimaryColor = new obbetix.promostandards.api.domain.ProductData.BaseProducts.PrimaryColor { Color = color };
+                            productPart.PrimaryColor = new obbetix.promostandards.api.domain.ProductData.BaseProducts.PrimaryColor { Color = color };
                         else
-                            part1.PrimaryColor = null;
+                            productPart.PrimaryColor = null;
 
-                        part1.ColorArray = colors;
+                        productPart.ColorArray = colors;
                     }
                 }
                 wsApi.Export = false;
@@ -130,8 +130,7 @@ namespace obbetix.promostandards.business.Services
             }
             try
             {                
-                var changedDate = changedTimeStamp.Value;
-                var products = await productDataDataService.GetProductDateModifiedAsync(changedDate);
+                var products = await productDataDataService.GetProductDateModifiedAsync(changedTimeStamp.Value);
                 if (products == null)
                 {
                     throw new GeneralException(999, "General Error – Contact the System Service Provider");
@@ -316,14 +315,14 @@ namespace obbetix.promostandards.business.Services
             return productParts.ToArray();
         }
 
-        private obbetix.promostandards.api.domain.ProductData.BaseProducts.PrimaryColor GetPrimaryColor(string hex, string colorNane)
+        private obbetix.promostandards.api.domain.ProductData.BaseProducts.PrimaryColor GetPrimaryColor(string hex, string colorName)
         {
             return new obbetix.promostandards.api.domain.ProductData.BaseProducts.PrimaryColor
             {
                 Color = new Color
                 {
                     Hex = hex,
-                    ColorName = colorNane
+                    ColorName = colorName
                 }
             };
         }
@@ -333,10 +332,10 @@ namespace obbetix.promostandards.business.Services
         /// </summary>
         private ProductPriceGroup[] SetProductPrice(List<ProductDataPriceItem> prices)
         {
-            var priceGroups1 = prices.Select(e => e.GroupName).Distinct();
+            var groupNames = prices.Select(e => e.GroupName).Distinct();
                 
             List<ProductPriceGroup> priceGroups = new List<ProductPriceGroup>();
-            foreach (var priceGroup in priceGroups1)
+            foreach (var priceGroup in groupNames)
             {
                 var priceGroupsParts = prices.Where(e => e.GroupName == priceGroup).Select(e => e.Part).Distinct();
 

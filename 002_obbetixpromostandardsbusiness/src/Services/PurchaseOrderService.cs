@@ -45,9 +45,7 @@ namespace obbetix.promostandards.business.Services
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
             credentialHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.PurchaseOrder);
 
-            var result = await purchaseOrderDataService.GetPsDesignProductData(partId, decoration);
-
-            return result;
+            return await purchaseOrderDataService.GetPsDesignProductData(partId, decoration);
         }
 
 
@@ -61,8 +59,7 @@ namespace obbetix.promostandards.business.Services
             credentialHelper.ValidateCredentials(credentials, PromoStandardServiceEnum.PurchaseOrder);
             try
             {
-                var result= await purchaseOrderDataService.GetSupportedOrderTypeAsync();
-                return result;
+                return await purchaseOrderDataService.GetSupportedOrderTypeAsync();
             }
             catch (Exception)
             {
