@@ -40,7 +40,7 @@ namespace obbetix.promostandards.business.Services
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
             // Validation runs outside the try block, so its exceptions reach the caller as thrown
             // and are never rewrapped as code 999.
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingAndConfiguration);
 
             try
             {
@@ -72,7 +72,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<DecorationColors> GetDecorationColors(data.domain.Entities.Security.Credentials credentials, int p_locationId, string p_itemCode, int? p_decorationId)
         {
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingAndConfiguration);
 
             try
             {
@@ -98,7 +98,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<FobPoint[]> GetFobPoints(data.domain.Entities.Security.Credentials credentials, string p_itemCode)
         {
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingAndConfiguration);
 
             try
             {
@@ -124,7 +124,7 @@ namespace obbetix.promostandards.business.Services
         public async Task<AvailableCharge[]> GetAvailableCharges(data.domain.Entities.Security.Credentials credentials, string p_itemCode)
         {
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
-            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
+            credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingAndConfiguration);
 
             try
             {
@@ -152,7 +152,7 @@ namespace obbetix.promostandards.business.Services
             var credentialHelper = new AWSCredentialHelper(credentialsDataService);
             // The vendor id returned by credential validation is passed on to the data layer as its
             // customer.
-            var vendorId = credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingandConfiguration);
+            var vendorId = credentialHelper.ValidateCredentials(credentials, data.domain.Entities.Security.PromoStandardServiceEnum.ProductPricingAndConfiguration);
 
             // This is set only for the customer id "asi", compared case-insensitively. It changes
             // both the data query and the location names further down.

@@ -61,7 +61,7 @@ namespace obbetix.promostandards.business.Services
                 // wsApi is dereferenced here without a null check, so a mapper returning null ends
                 // up as code 999 rather than reaching the 130 check below.
                 //Set part
-                wsApi.ProductPartArray = SetProductPart(product.ProductParts, product.ApparelStyle, product.Labelsize);
+                wsApi.ProductPartArray = SetProductPart(product.ProductParts, product.ApparelStyle, product.LabelSize);
 
                 if (wsApi != null && wsApi.ProductPartArray != null)
                 {

@@ -51,7 +51,7 @@ namespace obbetix.promostandards.data.domain.Entities.ProductData
         /// <summary>
         /// Comma-separated label sizes, for example "Small,Medium".
         /// </summary>
-        public string Labelsize { get; set; }
+        public string LabelSize { get; set; }
 
         public List<FobPointDataItem> FobPoints { get; set; }
 

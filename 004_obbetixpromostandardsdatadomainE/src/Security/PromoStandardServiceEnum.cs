@@ -11,7 +11,7 @@ namespace obbetix.promostandards.data.domain.Entities.Security
         OrderShipmentNotification,
         PurchaseOrder,
         ProductData,
-        ProductPricingandConfiguration,
+        ProductPricingAndConfiguration,
         MediaContent,
         Invoice
     }

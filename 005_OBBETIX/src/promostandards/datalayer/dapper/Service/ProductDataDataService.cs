@@ -94,7 +94,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                     if (apparels.Count > 0)
                     {
                         productItem.ApparelStyle = apparels[0].ApparelStyle;
-                        productItem.Labelsize = apparels[0].LabelSize;
+                        productItem.LabelSize = apparels[0].LabelSize;
                     }
 
                     productItem.FobPoints = mapper.Map<List<FobPointDataItem>>(fobPointDatas);
