@@ -11,7 +11,7 @@ namespace obbetix.promostandards.wcf.api.Map
         /// Only "required", in any letter case, yields Required; anything else, including an empty
         /// string, yields Recommended. A null argument throws on ToLower.
         /// </summary>
-        page.RelationTypeEnum ContvertToRelation(string relationType)
+        page.RelationTypeEnum ConvertToRelation(string relationType)
         {
             if (relationType.ToLower() == "required")
                 return page.RelationTypeEnum.Required;

@@ -17,7 +17,7 @@ namespace obbetix.promostandards.wcf.api.Map
         /// Only "required" in any letter case gives required. Every other string, including "" and
         /// misspellings, is treated as optional. A null relationType throws on ToLower.
         /// </summary>
-        private RelationTypeEnum ContvertToRelation(string relationType)
+        private RelationTypeEnum ConvertToRelation(string relationType)
         {
             if (relationType.ToLower()=="required")
             {

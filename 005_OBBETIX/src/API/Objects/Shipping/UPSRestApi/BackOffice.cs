@@ -102,10 +102,9 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
     }
 
     /// <summary>
-    /// The reply wrapper. The class name is used as it stands, and the wire name comes from the
-    /// attribute, so the class name has no effect on the JSON.
+    /// The reply wrapper.
     /// </summary>
-    public class AddressValidationReaponse
+    public class AddressValidationResponse
     {
         [Newtonsoft.Json.JsonProperty("XAVResponse")]
         public XAVResponse XAVResponse { get; set; }

@@ -14,7 +14,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
         /// Holds one entry per tracked package. It is null when the response has none.
         /// </summary>
         [JsonProperty("package")]
-        public UpsTrackingfPackage[] Package { get; set; }
+        public UpsTrackingPackage[] Package { get; set; }
 
         [JsonProperty("userRelation")]
         public string[] UserRelation { get; set; }

@@ -3,8 +3,7 @@ using Newtonsoft.Json;
 namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 {
 	/// <summary>
-	/// Indicator options are strings; the using directive is not needed because no attributes are
-	/// used.
+	/// Indicator options are strings.
 	/// </summary>
 	public class ShipmentServiceOptions
 	{

@@ -90,7 +90,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 		/// for the service to read it.
 		/// </summary>
 		[JsonProperty("returnUnfilterdServices")]
-		public bool ReturnUnfilterdServices { get; set; }
+		public bool ReturnUnfilteredServices { get; set; }
 
 		/// <summary>
 		/// Defaults to 0 when not set.

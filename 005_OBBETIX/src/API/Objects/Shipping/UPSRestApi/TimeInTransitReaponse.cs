@@ -5,7 +5,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 	/// <summary>
 	/// The pick lists and the validation list are arrays and are null when absent from the reply.
 	/// </summary>
-	public class TimeInTransitReaponse
+	public class TimeInTransitResponse
 	{
 		[JsonProperty("validationList")]
 		public ValidationList[] ValidationList { get; set; }

@@ -6,7 +6,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 	/// Root of the tracking reply; the JSON key is camel-case "trackResponse", unlike the
 	/// Pascal-case shipment and rate roots.
 	/// </summary>
-	public class TrackingReaponse
+	public class TrackingResponse
 	{
 		[JsonProperty("trackResponse")]
 		public TrackResponse TrackResponse { get; set; }

@@ -14,7 +14,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 		public string Description { get; set; }
 
 		[JsonProperty("Image")]
-		public UpsImageRecipt Image { get; set; }
+		public UpsImageReceipt Image { get; set; }
 
 		[JsonProperty("FormGroupId")]
 		public string FormGroupId { get; set; }

@@ -8,6 +8,6 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 	public class UpsImage
 	{
 		[JsonProperty("Image")]
-		public UpsImageRecipt Image { get; set; }
+		public UpsImageReceipt Image { get; set; }
 	}
 }

@@ -5,7 +5,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 	/// <summary>
 	/// GraphicImage is a string; decode it according to ImageFormat before writing it out.
 	/// </summary>
-	public class UpsImageRecipt
+	public class UpsImageReceipt
 	{
 		[JsonProperty("ImageFormat")]
 		public UpsCodeDescription ImageFormat { get; set; }

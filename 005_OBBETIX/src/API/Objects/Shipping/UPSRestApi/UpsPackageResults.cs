@@ -26,7 +26,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 		public UpsShippingLabel ShippingLabel { get; set; }
 
 		[JsonProperty("ShippingReceipt")]
-		public UpsImageRecipt ShippingReceipt { get; set; }
+		public UpsImageReceipt ShippingReceipt { get; set; }
 
 		[JsonProperty("USPSPICNumber")]
 		public string USPSPICNumber { get; set; }

@@ -44,7 +44,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 		public UpsPackageResults[] PackageResults { get; set; }
 
 		[JsonProperty("ControlLogReceipt")]
-		public UpsImageRecipt[] ControlLogReceipt { get; set; }
+		public UpsImageReceipt[] ControlLogReceipt { get; set; }
 
 		[JsonProperty("Form")]
 		public UpsForm Form { get; set; }

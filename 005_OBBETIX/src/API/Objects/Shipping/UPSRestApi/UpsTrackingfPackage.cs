@@ -7,7 +7,7 @@ namespace OBBETIX.API.Objects.Shipping.UPSRestApi
     /// One package in a tracking reply; PackageCount is an int, so a missing value deserializes as
     /// 0.
     /// </summary>
-    public class UpsTrackingfPackage
+    public class UpsTrackingPackage
     {
         [Newtonsoft.Json.JsonProperty("accessPointInformation")]
         public AccessPointInformation AccessPointInformation { get; set; }

@@ -1,6 +1,3 @@
-using OBBETIX.API.Objects.Shipping.UPSRestApi;
-
-
 namespace OBBETIX.API.Objects.Shipping.UPSRestApi
 {
     /// <summary>

@@ -13,7 +13,7 @@ namespace obbetix.promostandards.datalayer.dapper.Map
         /// Case-insensitive parse, so "credit" and "CREDIT" both map. Null text or an unknown
         /// name throws during mapping; numeric text also parses.
         /// </summary>
-        private static readonly Expression<Func<InvoiceDataModel, InvoiceType>> InvoiceTypeAny =
+        private static readonly Expression<Func<InvoiceDataModel, InvoiceType>> ParseInvoiceType =
             src => (InvoiceType)Enum.Parse(typeof(InvoiceType), src.InvoiceType, true);
 
         /// <summary>
@@ -344,9 +344,9 @@ namespace obbetix.promostandards.datalayer.dapper.Map
                 .ForMember(dest => dest.InvoiceType, opt =>
                 {
                     // InvoiceType is the one member here that is not copied straight across. It
-                    // goes through InvoiceTypeAny, so a change to the stored type value or its
+                    // goes through ParseInvoiceType, so a change to the stored type value or its
                     // type has to be matched there, not in this map.
-                    opt.MapFrom(InvoiceTypeAny);
+                    opt.MapFrom(ParseInvoiceType);
                 })
                 .ForMember(dest => dest.InvoiceDate, opt =>
                 {

@@ -21,7 +21,7 @@ namespace obbetix.promostandards.datalayer.dapper.Map
             CreateMap<datalayer.dapper.Models.FobPointData, data.domain.Entities.ProductData.FobPointDataItem>();
             CreateMap<datalayer.dapper.Models.ProductDataPrice, data.domain.Entities.ProductData.ProductDataPriceItem>();
             CreateMap<data.domain.Entities.ProductData.RelatedProductData, api.domain.ProductData.RelatedProduct>()
-                .ForMember(d => d.RelationType, opt => opt.MapFrom(q => ContvertToRelation(q.RelationType)));
+                .ForMember(d => d.RelationType, opt => opt.MapFrom(q => ConvertToRelation(q.RelationType)));
             CreateMap<data.domain.Entities.ProductData.FobPointDataItem, api.domain.ProductData.FobPoint>();
             CreateMap<data.domain.Entities.ProductData.ProductItem, data.domain.Entities.ProductData.ProductDataItem>()
                 .ForMember(d => d.RelatedProductArray, opt => opt.MapFrom(q => q.RelatedProducts))
@@ -61,7 +61,7 @@ namespace obbetix.promostandards.datalayer.dapper.Map
         /// required; every other text, including empty, gives optional. A null input throws on
         /// ToLower.
         /// </summary>
-        private obbetix.promostandards.api.domain.ProductData.RelationTypeEnum ContvertToRelation(string relationType)
+        private obbetix.promostandards.api.domain.ProductData.RelationTypeEnum ConvertToRelation(string relationType)
         {
             if (relationType.ToLower() == "required")
             {

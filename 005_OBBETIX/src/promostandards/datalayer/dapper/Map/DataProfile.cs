@@ -17,7 +17,7 @@ namespace obbetix.promostandards.datalayer.dapper.Map
         {
             CreateInventoryMaps();
             CreateOrderStatusMaps();
-            CreateOrderShipmentProfile();
+            CreateOrderShipmentMaps();
             CreatePurchaseOrderMaps();
             CreateProductDataMaps();
             CreateProductPricingMaps();
@@ -27,7 +27,7 @@ namespace obbetix.promostandards.datalayer.dapper.Map
         }
 
 
-        private void CreateOrderShipmentProfile()
+        private void CreateOrderShipmentMaps()
         {
             // BoxID and ServiceName differ in name from PackageId and ShipmentMethod, so they need
             // explicit mappings; the other package members map by name.

@@ -7,7 +7,7 @@ namespace obbetix.promostandards.datalayer.dapper.Models
     /// </summary>
     public class Quantity
     {
-        public api.domain.Enum.PurchaseOrder.QuantityUom uomField { get; set; }
+        public api.domain.Enum.PurchaseOrder.QuantityUom Uom { get; set; }
         public decimal Value { get; set; }
     }
 }

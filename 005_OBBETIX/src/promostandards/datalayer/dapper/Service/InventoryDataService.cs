@@ -51,14 +51,12 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                         conn.Close();
                         return null;
                     }
-                    // The second result set is assigned to SizeList even though the variable is
-                    // named colorList.
-                    var colorList = multi.Read<string>(buffered: true).ToList();
+                    var sizeList = multi.Read<string>(buffered: true).ToList();
                     var skuList = multi.Read<string>(buffered: true).ToList();
                     var it = new Item
                     {
                         ItemCode = itemCode,
-                        SizeList = colorList,
+                        SizeList = sizeList,
                         ItemDetails = new List<ItemDetails>()
                     };
 
@@ -68,7 +66,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                         var itemDetails = new ItemDetails
                         {
                             Sku = sku,
-                            ItemColor = sku.Split('-')[1].TrimEnd(Array.Empty<char>())
+                            ItemColor = sku.Split('-')[1].TrimEnd()
                         };
                         details.Add(itemDetails);
                     }

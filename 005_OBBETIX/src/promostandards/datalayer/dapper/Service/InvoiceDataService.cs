@@ -60,9 +60,9 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                     parameters.Add("@statusTimeStamp", availableTimeStamp);
                 }
 
-                using (var connection1 = connection)
+                using (connection)
                 {
-                    using (var multi = await connection1.QueryMultipleAsync("PSGetInvoices", parameters, commandTimeout: 60, commandType: CommandType.StoredProcedure))
+                    using (var multi = await connection.QueryMultipleAsync("PSGetInvoices", parameters, commandTimeout: 60, commandType: CommandType.StoredProcedure))
                     {
                         // The first result set holds invoice headers and the second holds their
                         // items; they must be read in this order.
@@ -133,13 +133,12 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                     parameters.Add("@statusTimeStamp", availableTimeStamp);
                 }
 
-                using (var connection1 = connection)
+                using (connection)
                 {
-                    using (var multi = await connection1.QueryMultipleAsync("PSGetVoidedInvoices", parameters, commandTimeout: 60, commandType: CommandType.StoredProcedure))
+                    using (var multi = await connection.QueryMultipleAsync("PSGetVoidedInvoices", parameters, commandTimeout: 60, commandType: CommandType.StoredProcedure))
                     {
                         var _invoiceModels = multi.Read<VoidedInvoiceModel>(buffered: true).ToList();
-                        var invoice = mapper.Map<List<VoidedInvoiceData>>(_invoiceModels);
-                        return invoice;
+                        return mapper.Map<List<VoidedInvoiceData>>(_invoiceModels);
                     }
                 }
             }
@@ -154,9 +153,9 @@ namespace obbetix.promostandards.datalayer.dapper.Service
         /// </summary>
         public async Task<IEnumerable<InvoiceBase>> GetPendingInvoicesList(SqlConnection connection)
         {
-            using (var dbConnection = connection)
+            using (connection)
             {
-                return await dbConnection.QueryAsync<InvoiceBase>("PS_GetAllInvoicesList", commandTimeout: 60, commandType: CommandType.StoredProcedure);
+                return await connection.QueryAsync<InvoiceBase>("PS_GetAllInvoicesList", commandTimeout: 60, commandType: CommandType.StoredProcedure);
             }
         }
     }

@@ -84,14 +84,14 @@ namespace obbetix.promostandards.datalayer.dapper.Service
 
                     // The first result set holds the header; if it is empty the method returns
                     // null without reading the colour and decoration sets.
-                    var decorationColorItems = (await queryResult.ReadAsync<DecorationColorItemData>()).FirstOrDefault();
+                    var decorationColorItemData = (await queryResult.ReadAsync<DecorationColorItemData>()).FirstOrDefault();
 
-                    if (decorationColorItems == null) { return null; }
+                    if (decorationColorItemData == null) { return null; }
 
                     var colorItemDatas = (await queryResult.ReadAsync<ColorItemData>()).ToList();
                     var decorationItemDatas = (await queryResult.ReadAsync<DecorationItemData>()).ToList();
 
-                    decorationColors = mapper.Map<DecorationColorItem>(decorationColorItems);
+                    decorationColors = mapper.Map<DecorationColorItem>(decorationColorItemData);
                     decorationColors.DecorationItems = mapper.Map<DecorationItem[]>(decorationItemDatas);
                     decorationColors.ColorArray = mapper.Map<ColorItem[]>(colorItemDatas);
 
@@ -171,8 +171,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                     await con.CloseAsync();
                     con.Dispose();
 
-                    var availableChargeItem = mapper.Map<List<AvailableChargeItem>>(result);
-                    return availableChargeItem;
+                    return mapper.Map<List<AvailableChargeItem>>(result);
 
                 }
 
@@ -239,7 +238,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                     // into one decoration. Distinct compares exact strings, so pairs differing
                     // only in case or surrounding spaces become separate decorations with names
                     // that may collide.
-                    var unqDecoreAndPrintMethods = partPriceItemData
+                    var uniqueColorModeAndPrintMethods = partPriceItemData
                         .Select(item => (colorMode: item.ColorMode, printMethod: item.PrintMethod))
                        .Distinct()
                        .ToList();
@@ -251,7 +250,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
 
                     // Decoration ids are assigned 1, 2, 3 in the order the pairs first appear in
                     // the price rows; they are not ids from the database.
-                    foreach (var decorationCombo in unqDecoreAndPrintMethods)
+                    foreach (var decorationCombo in uniqueColorModeAndPrintMethods)
                     {
                         string dc = decorationCombo.colorMode.Trim() + "-" + decorationCombo.printMethod.Trim();
                         // When colour mode and print method are equal after trimming, ignoring
@@ -285,7 +284,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                     // per-decoration clones assigned below.
                     configurationItem.LocationArray = null;
                     List<ConfigurationLocationItem> configurationLocationItems = new List<ConfigurationLocationItem>();
-                    Dictionary<int, List<LocationId>> decoratationLocationIds = new Dictionary<int, List<LocationId>>();
+                    Dictionary<int, List<LocationId>> decorationLocationIds = new Dictionary<int, List<LocationId>>();
 
                     // Every location is cloned once per decoration, each clone getting its own
                     // running id and a single decoration. With 3 decorations and 4 locations this
@@ -296,7 +295,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
 
                         // Add throws on a repeated key; the keys come from the counter above, so
                         // they are always distinct.
-                        decoratationLocationIds.Add(decorationItem.DecorationId, new List<LocationId>());
+                        decorationLocationIds.Add(decorationItem.DecorationId, new List<LocationId>());
 
 
                         foreach (var item in locations)
@@ -315,7 +314,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
 
                             configurationLocationItems.Add(configurationLocationItem);
 
-                            decoratationLocationIds[decorationItem.DecorationId].Add(new LocationId { LocationID = locationId });
+                            decorationLocationIds[decorationItem.DecorationId].Add(new LocationId { LocationID = locationId });
 
                             locationId++;
 
@@ -338,9 +337,9 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                         // no matching price rows for a decoration is left out, so the final
                         // PartArray can repeat a PartId once per decoration.
                         if (partPriceArray != null && partPriceArray.Count() > 0)
-                            foreach (var dc in unqDecoreAndPrintMethods)
+                            foreach (var dc in uniqueColorModeAndPrintMethods)
                             {
-                                List<ConfigurationPartPriceItem> foundParPriceItemsByDecoration = new List<ConfigurationPartPriceItem>();
+                                List<ConfigurationPartPriceItem> foundPartPriceItemsByDecoration = new List<ConfigurationPartPriceItem>();
                                 var dcname = dc.colorMode.ToLower().Trim() + "-" + dc.printMethod.ToLower().Trim();
 
                                 if (dc.colorMode.ToLower().Trim() == dc.printMethod.ToLower().Trim())
@@ -377,20 +376,20 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                                     // "mode-method", all trimmed and lower case.
                                     if (dc.colorMode.ToLower().Trim() == dc.printMethod.ToLower().Trim())
 
-                                        foundParPriceItemsByDecoration = partPriceArray
+                                        foundPartPriceItemsByDecoration = partPriceArray
                                         .Where(e => e.Part.ToLower().Trim() == partId
                                              && dcname == (e.ColorMode.ToLower().Trim() ?? "")).ToList();
                                     else
-                                        foundParPriceItemsByDecoration = partPriceArray
+                                        foundPartPriceItemsByDecoration = partPriceArray
                                         .Where(e => e.Part.ToLower().Trim() == partId
                                              && dcname == (e.ColorMode.ToLower().Trim() + "-" + e.PrintMethod.ToLower().Trim())).ToList();
 
-                                    configurationPartItem.PartPriceArray = foundParPriceItemsByDecoration.ToArray();
+                                    configurationPartItem.PartPriceArray = foundPartPriceItemsByDecoration.ToArray();
 
 
                                     // Indexing throws KeyNotFoundException if no decoration was
                                     // found for dcname, because foundDecorationItem is then null.
-                                    configurationPartItem.LocationIds = decoratationLocationIds[foundDecorationItem.DecorationId].ToArray();
+                                    configurationPartItem.LocationIds = decorationLocationIds[foundDecorationItem.DecorationId].ToArray();
 
                                     if (configurationPartItem.PartPriceArray.Any())
                                         foundPartPriceItems.Add(configurationPartItem);

@@ -45,8 +45,8 @@ namespace obbetix.promostandards.datalayer.dapper.Service
                 }
                 ProductItem productItem = new ProductItem();
                 var param = new DynamicParameters();
-                param.Add("p_ItemCode", p_itemCode, null, null, null, null, null);
-                param.Add("p_Part", p_Part, null, null, null, null, null);
+                param.Add("p_ItemCode", p_itemCode);
+                param.Add("p_Part", p_Part);
                 using (MySqlConnection con = new MySqlConnection(dbSettings.GetProductDataServiceConnectionString()))
                 {
                     // The grid must be read in exactly this order: detail, locations, decorations,
@@ -160,7 +160,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
             try
             {
                 var param = new DynamicParameters();
-                param.Add("p_ChangeTimeStamp", p_ChangeTimeStamp, null, null, null, null, null);
+                param.Add("p_ChangeTimeStamp", p_ChangeTimeStamp);
                 using (MySqlConnection con = new MySqlConnection(dbSettings.GetProductDataServiceConnectionString()))
                 {
                     IEnumerable<ProductPartItem> result = await SqlMapper.QueryAsync<ProductPartItem>(con, "PS_GetProductDateModified", param, commandTimeout: 0, commandType: System.Data.CommandType.StoredProcedure);
@@ -191,9 +191,9 @@ namespace obbetix.promostandards.datalayer.dapper.Service
             try
             {
                 var param = new DynamicParameters();
-                param.Add("p_ItemCode", productId, null, null, null, null, null);
-                param.Add("p_Part", partId, null, null, null, null, null);
-                param.Add("isSellable", isSellable, System.Data.DbType.Boolean, null, null, null, null);
+                param.Add("p_ItemCode", productId);
+                param.Add("p_Part", partId);
+                param.Add("isSellable", isSellable, System.Data.DbType.Boolean);
 
                 using (MySqlConnection con = new MySqlConnection(dbSettings.GetProductDataServiceConnectionString()))
                 {

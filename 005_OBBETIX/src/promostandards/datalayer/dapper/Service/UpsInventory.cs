@@ -72,8 +72,7 @@ namespace obbetix.promostandards.datalayer.dapper.Service
             request.AddHeader("X-Key", "YOUR_API_KEY");
             request.AddHeader("Content-Type", "application/json");
             request.AddJsonBody(gpjson);
-            // If the cast yields null, reading StatusCode throws NullReferenceException.
-            RestSharp.RestResponse response = await client.PostAsync(request) as RestSharp.RestResponse;
+            RestSharp.RestResponse response = await client.PostAsync(request);
             logger.Trace("Gp Response " + JsonConvert.SerializeObject(response));
             return response.StatusCode;
         }

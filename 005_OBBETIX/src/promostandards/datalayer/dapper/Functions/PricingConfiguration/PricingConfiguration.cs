@@ -1,4 +1,4 @@
 namespace obbetix.promostandards.datalayer.dapper.Functions.PricingConfiguration
 {
-    // Imported by ServiceProfile.4.cs; no type of its own is used from it yet.
+    // Imported by the ServiceProfile profile; it declares no types.
 }

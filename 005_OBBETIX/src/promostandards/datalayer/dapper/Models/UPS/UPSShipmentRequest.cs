@@ -1,4 +1,3 @@
-using obbetix.promostandards.datalayer.dapper.Models.UPS;
 using OBBETIX.API.Objects.Shipping.UPSRestApi;
 using Newtonsoft.Json;
 
