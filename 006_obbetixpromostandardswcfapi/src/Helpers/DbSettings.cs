@@ -16,9 +16,8 @@ namespace obbetix.promostandards.wcf.api.Helpers
 
             // Inventory, invoice, order status and shipment notification all share the same
             // connection entry.
-            string myConnectionString = EncryptProvider
+            return EncryptProvider
                 .Base64Decrypt(ConfigurationManager.ConnectionStrings["ObbetixConnection"].ConnectionString, Encoding.ASCII);
-            return myConnectionString;
         }
         #endregion
 
@@ -32,9 +31,8 @@ namespace obbetix.promostandards.wcf.api.Helpers
         public string GetOrderStatusServicesConnectionString()
         {
 
-            string myConnectionString = EncryptProvider
+            return EncryptProvider
                 .Base64Decrypt(ConfigurationManager.ConnectionStrings["ObbetixConnection"].ConnectionString, Encoding.ASCII);
-            return myConnectionString;
         }
         #endregion
 
@@ -42,25 +40,22 @@ namespace obbetix.promostandards.wcf.api.Helpers
         public string GetOrderShipmentNotificationServicesConnectionString()
         {
 
-            string myConnectionString = EncryptProvider
+            return EncryptProvider
                 .Base64Decrypt(ConfigurationManager.ConnectionStrings["ObbetixConnection"].ConnectionString, Encoding.ASCII);
-            return myConnectionString;
         }
 
         public string GetPurchaseOrderServicesConnectionString()
         {
             // Purchase orders read a separate entry from the one the other order services use.
-            string myConnectionString = EncryptProvider
+            return EncryptProvider
                 .Base64Decrypt(ConfigurationManager.ConnectionStrings["ObbetixMysqlConnection"].ConnectionString, Encoding.ASCII);
-            return myConnectionString;
         }
 
         public string GetProductDataServiceConnectionString()
         {
             // Product data has its own entry, apart from the purchase order one.
-            string myConnectionString = EncryptProvider
+            return EncryptProvider
                 .Base64Decrypt(ConfigurationManager.ConnectionStrings["BeldbPromoMysqlConnection"].ConnectionString, Encoding.ASCII);
-            return myConnectionString;
         }
         #endregion
     }

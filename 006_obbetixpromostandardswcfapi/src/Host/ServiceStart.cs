@@ -11,7 +11,7 @@ namespace obbetix.promostandards.wcf.api.Host
     /// <summary>
     /// Opens one WCF service: a ServiceHost with a BasicHttpBinding endpoint at
     /// &lt;base&gt;/&lt;Service&gt;.svc, instances made by the given factory, the Inspector on every
-    /// message and the Task reply mend on every operation.
+    /// message and the TaskReplyBehavior on every operation.
     /// </summary>
     public class ServiceStart : IServiceBehavior, IInstanceProvider, IDispatchMessageInspector
     {

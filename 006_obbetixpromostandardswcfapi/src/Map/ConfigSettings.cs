@@ -37,9 +37,7 @@ namespace obbetix.promostandards.wcf.api.Map
 
             // The stored connection string is only Base64-encoded, not encrypted; it is decoded as
             // ASCII, so non-ASCII characters would not survive.
-            var  dataapply = EncryptProvider.Base64Decrypt(encryptdata, Encoding.ASCII);
-
-            return dataapply;
+            return EncryptProvider.Base64Decrypt(encryptdata, Encoding.ASCII);
         }
 
 

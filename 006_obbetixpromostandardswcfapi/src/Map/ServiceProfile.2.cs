@@ -15,7 +15,7 @@ namespace obbetix.promostandards.wcf.api.Map
             // The two size converters let Sizes strings and LabelSize values map to and from
             // LabelSizeTypeEnum; the filter and part maps below depend on them.
             CreateMap<string, LabelSizeTypeEnum>().ConvertUsing(new SizeStringToSizeEnumTypeConverter());
-            CreateMap<LabelSizeTypeEnum, string>().ConvertUsing(new SizeSEnumToSizeStringTypeConverter());
+            CreateMap<LabelSizeTypeEnum, string>().ConvertUsing(new SizeEnumToSizeStringTypeConverter());
             CreateMap<Data.Entities.Item.ItemProperties, Filter>()
                 .ForMember(dest => dest.PartColorArray, opt => opt.MapFrom(src => src.Colors))
                 .ForMember(dest => dest.PartIdArray, opt => opt.MapFrom(src => src.Skus))

@@ -62,7 +62,7 @@ namespace obbetix.promostandards.wcf.api.Map
         /// <summary>
         /// Supported order types are mapped one to one by identical member names.
         /// </summary>
-        private void CreatePurchaseOrderStatus()
+        private void CreatePurchaseOrderMap()
         {
             CreateMap<OrderType, po.SupportedOrderTypes>()
                 .ForMember(dest => dest.TypeId, opt => opt.MapFrom(src => src.TypeId))

@@ -1,7 +1,7 @@
 using AutoMapper;
 using obbetix.promostandards.api.domain.Inventory;
 using System;
-using page = obbetix.promostandards.api.domain.ProductData;
+using ProductData = obbetix.promostandards.api.domain.ProductData;
 
 namespace obbetix.promostandards.wcf.api.Map
 {
@@ -11,11 +11,11 @@ namespace obbetix.promostandards.wcf.api.Map
         /// Only "required", in any letter case, yields Required; anything else, including an empty
         /// string, yields Recommended. A null argument throws on ToLower.
         /// </summary>
-        page.RelationTypeEnum ConvertToRelation(string relationType)
+        ProductData.RelationTypeEnum ConvertToRelation(string relationType)
         {
             if (relationType.ToLower() == "required")
-                return page.RelationTypeEnum.Required;
-            return page.RelationTypeEnum.Recommended;
+                return ProductData.RelationTypeEnum.Required;
+            return ProductData.RelationTypeEnum.Recommended;
         }
         public class SizeStringToSizeEnumTypeConverter : ITypeConverter<string, LabelSizeTypeEnum>
         {
@@ -69,7 +69,7 @@ namespace obbetix.promostandards.wcf.api.Map
                 return returnType;
             }
         } 
-        public class SizeSEnumToSizeStringTypeConverter : ITypeConverter<LabelSizeTypeEnum, string>
+        public class SizeEnumToSizeStringTypeConverter : ITypeConverter<LabelSizeTypeEnum, string>
         {
             public string Convert(LabelSizeTypeEnum source, string destination, ResolutionContext context)
             {

@@ -18,7 +18,7 @@ namespace obbetix.promostandards.wcf.api.Map
             CreateInventoryMap();
             CreateOrderStatusMap();
             CreateOrderShipmentMap();
-            CreatePurchaseOrderStatus();
+            CreatePurchaseOrderMap();
             CreateProductPricingMaps();
         }
 

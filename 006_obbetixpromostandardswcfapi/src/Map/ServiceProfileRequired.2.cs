@@ -58,7 +58,7 @@ namespace obbetix.promostandards.wcf.api.Map
         /// Turns stored order types into the supported-order-type entries returned to trading
         /// partners.
         /// </summary>
-        private void CreatePurchaseOrderStatus()
+        private void CreatePurchaseOrderMap()
         {
             CreateMap<obbetix.promostandards.data.domain.Entities.PurchaseOrder.OrderType, obbetix.promostandards.api.domain.PurchaseOrder.SupportedOrderTypes>()
                 .ForMember(dest => dest.TypeId, opt => opt.MapFrom((src) => src.TypeId))

@@ -2,7 +2,7 @@ using AutoMapper;
 using obbetix.promostandards.api.domain.ProductData;
 using System;
 using System.Linq;
-using B = obbetix.promostandards.api.domain.Inventory;
+using Inventory = obbetix.promostandards.api.domain.Inventory;
 using A = obbetix.promostandards.api.domain.Locator;
 using ILS = obbetix.promostandards.api.domain.Inventory.FilterInventoryLocations;
 using obbetix.promostandards.api.domain.Inventory;
@@ -35,42 +35,42 @@ namespace obbetix.promostandards.wcf.api.Map
         /// is upper-cased first, so "medium", "Medium" and "M" all give M. A null source
         /// throws before any case is tried.
         /// </summary>
-        public class SizeStringToSizeEnumTypeConverter : ITypeConverter<string, B.LabelSizeTypeEnum>
+        public class SizeStringToSizeEnumTypeConverter : ITypeConverter<string, Inventory.LabelSizeTypeEnum>
         {
-            public B.LabelSizeTypeEnum Convert(string source, B.LabelSizeTypeEnum destination, ResolutionContext context)
+            public Inventory.LabelSizeTypeEnum Convert(string source, Inventory.LabelSizeTypeEnum destination, ResolutionContext context)
             {
                 switch (source.ToUpper())
                 {
                     case "XS":
                     case "EXTRA SMALL":
-                        return B.LabelSizeTypeEnum.XS;
+                        return Inventory.LabelSizeTypeEnum.XS;
                     case "SMALL":
                     case "S":
-                        return B.LabelSizeTypeEnum.S;
+                        return Inventory.LabelSizeTypeEnum.S;
                     case "MEDIUM":
                     case "M":
-                        return B.LabelSizeTypeEnum.M;
+                        return Inventory.LabelSizeTypeEnum.M;
                     case "LARGE":
                     case "L":
-                        return B.LabelSizeTypeEnum.L;
+                        return Inventory.LabelSizeTypeEnum.L;
                     case "XL":
                     case "EXTRA LARGE":
-                        return B.LabelSizeTypeEnum.XL;
+                        return Inventory.LabelSizeTypeEnum.XL;
                     case "XXL":
-                        return B.LabelSizeTypeEnum.N2XL;
+                        return Inventory.LabelSizeTypeEnum.N2XL;
                     case "XXXL":
-                        return B.LabelSizeTypeEnum.N3XL;
+                        return Inventory.LabelSizeTypeEnum.N3XL;
                     case "XXXXL":
-                        return B.LabelSizeTypeEnum.N4XL;
+                        return Inventory.LabelSizeTypeEnum.N4XL;
                     case "XXXXXL":
-                        return B.LabelSizeTypeEnum.N5XL;
+                        return Inventory.LabelSizeTypeEnum.N5XL;
                     case "XXXXXXL":
-                        return B.LabelSizeTypeEnum.N6XL;
+                        return Inventory.LabelSizeTypeEnum.N6XL;
 
                     // Any label not listed above, including "" and "2XL", falls through to
                     // CUSTOM.
                     default:
-                        return B.LabelSizeTypeEnum.CUSTOM;
+                        return Inventory.LabelSizeTypeEnum.CUSTOM;
                 }
                 
 
@@ -81,22 +81,22 @@ namespace obbetix.promostandards.wcf.api.Map
         /// Maps size codes back to the short label form, so a long label does not survive a round
         /// trip: "Extra Small" becomes XS and then "XS".
         /// </summary>
-        public class SizeSEnumToSizeStringTypeConverter : ITypeConverter<B.LabelSizeTypeEnum, string>
+        public class SizeEnumToSizeStringTypeConverter : ITypeConverter<Inventory.LabelSizeTypeEnum, string>
         {
-            public string Convert(B.LabelSizeTypeEnum source, string destination, ResolutionContext context)
+            public string Convert(Inventory.LabelSizeTypeEnum source, string destination, ResolutionContext context)
             {
                 switch (source)
                 {
-                    case B.LabelSizeTypeEnum.XS: return "XS";
-                    case B.LabelSizeTypeEnum.S: return "S";
-                    case B.LabelSizeTypeEnum.M: return "M";
-                    case B.LabelSizeTypeEnum.L: return "L";
-                    case B.LabelSizeTypeEnum.XL: return "XL";
-                    case B.LabelSizeTypeEnum.N2XL: return "XXL";
-                    case B.LabelSizeTypeEnum.N3XL: return "XXXL";
-                    case B.LabelSizeTypeEnum.N4XL: return "XXXXL";
-                    case B.LabelSizeTypeEnum.N5XL: return "XXXXXL";
-                    case B.LabelSizeTypeEnum.N6XL: return "XXXXXXL";
+                    case Inventory.LabelSizeTypeEnum.XS: return "XS";
+                    case Inventory.LabelSizeTypeEnum.S: return "S";
+                    case Inventory.LabelSizeTypeEnum.M: return "M";
+                    case Inventory.LabelSizeTypeEnum.L: return "L";
+                    case Inventory.LabelSizeTypeEnum.XL: return "XL";
+                    case Inventory.LabelSizeTypeEnum.N2XL: return "XXL";
+                    case Inventory.LabelSizeTypeEnum.N3XL: return "XXXL";
+                    case Inventory.LabelSizeTypeEnum.N4XL: return "XXXXL";
+                    case Inventory.LabelSizeTypeEnum.N5XL: return "XXXXXL";
+                    case Inventory.LabelSizeTypeEnum.N6XL: return "XXXXXXL";
                     
                     // CUSTOM and any other unlisted value give null. An unrecognised
                     // label read in through the other converter therefore comes back out as null,

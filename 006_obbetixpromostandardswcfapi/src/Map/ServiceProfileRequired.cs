@@ -17,7 +17,7 @@ namespace obbetix.promostandards.wcf.api.Map
             CreateInventoryMap();
             CreateOrderStatusMap();
             CreateOrderShipmentMap();
-            CreatePurchaseOrderStatus();
+            CreatePurchaseOrderMap();
             CreateProductPricingMaps();
             CreateInvoiceMaps();
         }
@@ -29,7 +29,7 @@ namespace obbetix.promostandards.wcf.api.Map
             CreateMap<String, LabelSizeTypeEnum>().ConvertUsing(new SizeStringToSizeEnumTypeConverter());
             // Both directions are registered so sizes convert from string to enum and back,
             // including ItemDetail.Size into LabelSize.
-            CreateMap<LabelSizeTypeEnum, String>().ConvertUsing(new SizeSEnumToSizeStringTypeConverter());
+            CreateMap<LabelSizeTypeEnum, String>().ConvertUsing(new SizeEnumToSizeStringTypeConverter());
 
             // Colours, SKUs and sizes become the filter arrays; sizes pass through the string to
             // LabelSizeTypeEnum converter.

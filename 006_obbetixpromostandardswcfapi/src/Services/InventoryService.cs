@@ -96,7 +96,7 @@ namespace obbetix.promostandards.wcf.api.Services
                         {
                            new ServiceMessage()
                            {
-                               Code  = (int) ex.Code,
+                               Code  = ex.Code,
                                Description = ex.Message,
                                Severity = SeverityTypeEnum.Error
                             }
@@ -230,7 +230,7 @@ namespace obbetix.promostandards.wcf.api.Services
             {
                 // Code 120 marks a missing required field; only the product id is checked, and
                 // wsVersion is accepted without a check.
-                throw new GeneralException(120, "The following field(s) are required [Product Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Product Id]");
             }
         }
 

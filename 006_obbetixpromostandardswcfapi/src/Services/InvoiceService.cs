@@ -165,10 +165,10 @@ namespace obbetix.promostandards.wcf.api.Services
         private void PreCheckInvoiceContent(GetInvoicesRequest request)
         {
             if (string.IsNullOrWhiteSpace(request.WsVersion) || request.WsVersion != "1.0.0")
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
 
             if (string.IsNullOrWhiteSpace(request.Id))
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
 
             // Any QueryType outside 1 to 4 stops here with 902. For example 5 gives 902, and 0
             // gives 902 as well.
@@ -186,19 +186,19 @@ namespace obbetix.promostandards.wcf.api.Services
             if (request.QueryType == 1 || request.QueryType == 2)
             {
                 if (string.IsNullOrWhiteSpace(request.ReferenceNumber))
-                    throw new GeneralException(120, "The following field(s) are required [ReferenceNumber]");
+                    throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [ReferenceNumber]");
             }
 
             if (request.QueryType == 3)
             {
                 if (!request.RequestedDate.HasValue)
-                    throw new GeneralException(120, "The following field(s) are required [RequestedDate]");
+                    throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [RequestedDate]");
             }
 
             if (request.QueryType == 4)
             {
                 if (!request.AvailableTimeStamp.HasValue)
-                    throw new GeneralException(120, "The following field(s) are required [AvailableTimeStamp]");
+                    throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [AvailableTimeStamp]");
             }
         }
 
@@ -209,10 +209,10 @@ namespace obbetix.promostandards.wcf.api.Services
         private void PreCheckVoidedInvoiceContent(GetVoidedInvoicesRequest request)
         {
             if (string.IsNullOrWhiteSpace(request.WsVersion) || request.WsVersion != "1.0.0")
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
 
             if (string.IsNullOrWhiteSpace(request.Id))
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
 
             if (request.QueryType < 1 || request.QueryType > 4)
                 throw new GeneralException(902, "queryType not supported");
@@ -224,19 +224,19 @@ namespace obbetix.promostandards.wcf.api.Services
             if (request.QueryType == 1 || request.QueryType == 2)
             {
                 if (string.IsNullOrWhiteSpace(request.ReferenceNumber))
-                    throw new GeneralException(120, "The following field(s) are required [ReferenceNumber]");
+                    throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [ReferenceNumber]");
             }
 
             if (request.QueryType == 3)
             {
                 if (!request.RequestedDate.HasValue)
-                    throw new GeneralException(120, "The following field(s) are required [RequestedDate]");
+                    throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [RequestedDate]");
             }
 
             if (request.QueryType == 4)
             {
                 if (!request.AvailableTimeStamp.HasValue)
-                    throw new GeneralException(120, "The following field(s) are required [AvailableTimeStamp]");
+                    throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [AvailableTimeStamp]");
             }
         }
     }

@@ -115,7 +115,7 @@ namespace obbetix.promostandards.wcf.api.Services
             {
                 // Only the exact string "1.1.0" passes; any other version, including whitespace
                 // variants, gets code 115.
-                throw new GeneralException(115, $"wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, $"wsVersion not found");
             }
 
             //Customer Id (Id)
@@ -123,7 +123,7 @@ namespace obbetix.promostandards.wcf.api.Services
             {
                 // The customer id is required here even though the credential check happens later
                 // in the service layer.
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
             }
 
             //Image
@@ -139,7 +139,7 @@ namespace obbetix.promostandards.wcf.api.Services
             {
                 // The product id is checked last, so a request missing several fields reports only
                 // the first failure found in this order.
-                throw new GeneralException(120, "The following field(s) are required [ProductId]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [ProductId]");
             }
         }
 
@@ -150,14 +150,14 @@ namespace obbetix.promostandards.wcf.api.Services
             if (string.IsNullOrWhiteSpace(request.WsVersion) || request.WsVersion != "1.1.0") //hard coded 
             {
                 // This uses the same exact "1.1.0" version rule as the media content check.
-                throw new GeneralException(115, $"wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, $"wsVersion not found");
             }
 
             //Customer Id (companyId)
             if (string.IsNullOrWhiteSpace(request.Id))
             {
                 // Failures are reported one at a time, with wsVersion checked first and Id second.
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
             }
         }
 

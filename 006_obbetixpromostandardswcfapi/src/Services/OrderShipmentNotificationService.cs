@@ -80,14 +80,14 @@ namespace obbetix.promostandards.wcf.api.Services
             if (string.IsNullOrEmpty(request.WsVersion))
             {
                 // Unlike the media service, any non-empty wsVersion is accepted here.
-                throw new GeneralException(115, $"wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, $"wsVersion not found");
             }
 
             //Reference number
             if (string.IsNullOrEmpty(request.ReferenceNumber))
             {
                 // ReferenceNumber is required for every query type that is accepted.
-                throw new GeneralException(120, "The following field(s) are required [ReferenceNumber]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [ReferenceNumber]");
             }
 
             //QueryType

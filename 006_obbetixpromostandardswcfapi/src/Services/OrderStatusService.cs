@@ -45,12 +45,11 @@ namespace obbetix.promostandards.wcf.api.Services
         /// </summary>
         public async Task<GetOrderStatusTypesResponse> GetOrderStatusTypeAsync(GetOrderStatusTypesRequest request)
         {
-            OperationContext context2 = OperationContext.Current;
-            if (context2.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
+            if (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
             {
                 var add= endpointProperty.Address;
             }
-            GetOrderStatusTypesResponse response = new GetOrderStatusTypesResponse(); ;
+            GetOrderStatusTypesResponse response = new GetOrderStatusTypesResponse();
 
             try
             {
@@ -90,8 +89,7 @@ namespace obbetix.promostandards.wcf.api.Services
         /// </summary>
         public async Task<GetOrderStatusDetailsResponse> GetOrderStatusDetailsAsync(GetOrderStatusDetailsRequest request)
         {
-            OperationContext context2 = OperationContext.Current;
-            if (context2.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
+            if (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
             {
                 var add = endpointProperty.Address;
             }

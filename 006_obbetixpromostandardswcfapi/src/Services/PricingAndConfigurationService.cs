@@ -35,8 +35,7 @@ namespace obbetix.promostandards.wcf.api.Services
         {
             GetAvailableLocationsResponse response = new GetAvailableLocationsResponse();
 
-            OperationContext context2 = OperationContext.Current;
-            if (context2.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
+            if (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
             {
                 var add = endpointProperty.Address;
             }
@@ -78,8 +77,7 @@ namespace obbetix.promostandards.wcf.api.Services
         public async Task<GetDecorationColorsResponse> GetDecorationColorsAsync(GetDecorationColorsRequest request)
         {
             GetDecorationColorsResponse response = new GetDecorationColorsResponse();
-            OperationContext context2 = OperationContext.Current;
-            if (context2.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
+            if (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
             {
                 var add = endpointProperty.Address;
             }
@@ -121,8 +119,7 @@ namespace obbetix.promostandards.wcf.api.Services
         public async Task<GetFobPointsResponse> GetFobPointsAsync(GetFobPointsRequest request)
         {
             GetFobPointsResponse response = new GetFobPointsResponse();
-            OperationContext context2 = OperationContext.Current;
-            if (context2.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
+            if (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
             {
                 var add = endpointProperty.Address;
             }
@@ -160,8 +157,7 @@ namespace obbetix.promostandards.wcf.api.Services
         public async Task<GetAvailableChargesResponse> GetAvailableChargesAsync(GetAvailableChargesRequest request)
         {
             GetAvailableChargesResponse response = new GetAvailableChargesResponse();
-            OperationContext context2 = OperationContext.Current;
-            if (context2.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
+            if (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
             {
                 var add = endpointProperty.Address;
             }
@@ -199,8 +195,7 @@ namespace obbetix.promostandards.wcf.api.Services
         public async Task<GetConfigurationAndPricingResponse> GetConfigurationAndPricingAsync(GetConfigurationAndPricingRequest request)
         {
             GetConfigurationAndPricingResponse response = new GetConfigurationAndPricingResponse();
-            OperationContext context2 = OperationContext.Current;
-            if (context2.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
+            if (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] is RemoteEndpointMessageProperty endpointProperty)
             {
                 var add = endpointProperty.Address;
             }

@@ -320,36 +320,36 @@ namespace obbetix.promostandards.wcf.api.Services
         {
             if (request.WsVersion == null)
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             // Only the exact string 2.0.0 is accepted; 2.0 or 2.0.0 with spaces around it fails
             // with the same code as a missing version.
             if (request.WsVersion != "2.0.0")
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             // Required-field checks stop at the first gap, so only one missing field is reported
             // per call even when several are missing.
             if (string.IsNullOrWhiteSpace(request.Id))
             {
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
             }
 
             if (string.IsNullOrWhiteSpace(request.LocalizationCountry))
             {
-                throw new GeneralException(120, "The following field(s) are required [LocalizationCountry]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [LocalizationCountry]");
             }
 
             if (string.IsNullOrWhiteSpace(request.LocalizationLanguage))
             {
-                throw new GeneralException(120, "The following field(s) are required [LocalizationLanguage]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [LocalizationLanguage]");
             }
 
             if (string.IsNullOrWhiteSpace(request.ProductId))
             {
-                throw new GeneralException(120, "The following field(s) are required [ProductId]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [ProductId]");
             }
         }
 
@@ -361,22 +361,22 @@ namespace obbetix.promostandards.wcf.api.Services
         {
             if (request.WsVersion == null)
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             if (request.WsVersion != "2.0.0")
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             if (string.IsNullOrWhiteSpace(request.Id))
             {
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
             }
 
             if (!request.ChangeTimeStamp.HasValue)
             {
-                throw new GeneralException(120, "The following field(s) are required [ChangeTimeStamp]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [ChangeTimeStamp]");
             }
         }
 
@@ -384,17 +384,17 @@ namespace obbetix.promostandards.wcf.api.Services
         {
             if (request.WsVersion == null)
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             if (request.WsVersion != "2.0.0")
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             if (string.IsNullOrWhiteSpace(request.Id))
             {
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
             }
         }
 
@@ -406,22 +406,22 @@ namespace obbetix.promostandards.wcf.api.Services
         {
             if (request.WsVersion == null)
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             if (request.WsVersion != "2.0.0")
             {
-                throw new GeneralException(115, "wsVersion not found");
+                throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
 
             if (string.IsNullOrWhiteSpace(request.Id))
             {
-                throw new GeneralException(120, "The following field(s) are required [Id]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [Id]");
             }
 
             if (!request.IsSellable.HasValue)
             {
-                throw new GeneralException(120, "The following field(s) are required [IsSellable]");
+                throw new GeneralException((int)ErrorType.ParamReq, "The following field(s) are required [IsSellable]");
             }
         }
 

@@ -52,8 +52,8 @@ namespace obbetix.promostandards.wcf.api.Services
 
         public async Task<GetSupportedOrderTypesResponse> GetSupportedOrderTypesAsync(GetSupportedOrderTypesRequest request)
         {
-            var wcfContext = OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
-            string ipAddress = wcfContext != null ? wcfContext.Address : string.Empty;
+            var clientEndpoint = OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
+            string ipAddress = clientEndpoint != null ? clientEndpoint.Address : string.Empty;
 
             var response = new GetSupportedOrderTypesResponse();
             // PrepCheck start
@@ -68,17 +68,17 @@ namespace obbetix.promostandards.wcf.api.Services
                 // SOAP array.
                 response.SupportedOrderTypes = orderTypes.Select(src => new SupportedOrderTypes { TypeName = src.TypeName, TypeId = src.TypeId }).ToArray();
             }
-            catch (CredentialsException CredErrorCode)
+            catch (CredentialsException ce)
             {
                 // The error code is an enum in the exception and is cast to int for the message
                 // contract.
-                response.ServiceMessageArray = new[] { new ServiceMessage() { Code = (int)CredErrorCode.Code, Description = CredErrorCode.CustomMessage, Severity = SeverityTypeEnum.Error } };
-                logger.Error($"GetSupportedOrderTypesError: Id: {request.Id} response: Error Code {CredErrorCode.Code} Error Message {CredErrorCode.CustomMessage}");
+                response.ServiceMessageArray = new[] { new ServiceMessage() { Code = (int)ce.Code, Description = ce.CustomMessage, Severity = SeverityTypeEnum.Error } };
+                logger.Error($"GetSupportedOrderTypesError: Id: {request.Id} response: Error Code {ce.Code} Error Message {ce.CustomMessage}");
             }
-            catch (GeneralException tryRequest)
+            catch (GeneralException ge)
             {
-                response.ServiceMessageArray = new[] { new ServiceMessage { Code = tryRequest.Code, Description = tryRequest.Message, Severity = SeverityTypeEnum.Error } };
-                logger.Error($"GetSupportedOrderTypesError: Id: {request.Id} response: Error Code {tryRequest.Code} Error Message {tryRequest.Message}");
+                response.ServiceMessageArray = new[] { new ServiceMessage { Code = ge.Code, Description = ge.Message, Severity = SeverityTypeEnum.Error } };
+                logger.Error($"GetSupportedOrderTypesError: Id: {request.Id} response: Error Code {ge.Code} Error Message {ge.Message}");
             }
             catch (Exception ex)
             {
@@ -92,8 +92,8 @@ namespace obbetix.promostandards.wcf.api.Services
         public async Task<SendPOResponse> SendPOAsync(SendPORequest request)
         {
             string ipAddress;
-            var wcfContext = OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
-            ipAddress = wcfContext != null ? wcfContext.Address : "0.0.0.0";
+            var clientEndpoint = OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
+            ipAddress = clientEndpoint != null ? clientEndpoint.Address : "0.0.0.0";
             var response = new SendPOResponse();
             logger.Info("SendPORequest: Id: " + request.Id + " PO: " + request.PO?.OrderNumber + " Ip: " + ipAddress);
             try
@@ -132,8 +132,7 @@ namespace obbetix.promostandards.wcf.api.Services
                     {
                         // Item1 is used as the sync key. For example, a transaction number of 5231
                         // sends "5231" to the sync.
-                        int customerNumber = Convert.ToInt32(transRes.Item1);
-                        await new LanvilinInventory().lanvilin_inventory_syncAsync(new Helpers.GPInvSettings(), customerNumber.ToString());
+                        await new LanvilinInventory().lanvilin_inventory_syncAsync(new Helpers.GPInvSettings(), transRes.Item1.ToString());
                     }
                     catch (Exception ex)
                     {
@@ -144,10 +143,10 @@ namespace obbetix.promostandards.wcf.api.Services
                 }
                 logger.Info("SendPOResponse: Id: " + request.Id + " TransactionId: " + response.TransactionId);
             }
-            catch (CredentialsException CredErrorCode)
+            catch (CredentialsException ce)
             {
-                response.ServiceMessageArray = new ServiceMessageArray() { ServiceMsg = new List<ServiceMessage>() { new ServiceMessage() { Code = (int)CredErrorCode.Code, Description = CredErrorCode.CustomMessage, Severity = SeverityTypeEnum.Error } } };
-                logger.Error($"SendPOError: Id: {request.Id} response: Error Code {CredErrorCode.Code} Error Message {CredErrorCode.CustomMessage}");
+                response.ServiceMessageArray = new ServiceMessageArray() { ServiceMsg = new List<ServiceMessage>() { new ServiceMessage() { Code = (int)ce.Code, Description = ce.CustomMessage, Severity = SeverityTypeEnum.Error } } };
+                logger.Error($"SendPOError: Id: {request.Id} response: Error Code {ce.Code} Error Message {ce.CustomMessage}");
             }
             catch (GeneralException ex)
             {
@@ -173,12 +172,12 @@ namespace obbetix.promostandards.wcf.api.Services
             if (!checkReferenceNumber)
             {
                 if (string.IsNullOrEmpty(request.WsVersion))
-                    throw new GeneralException(115, "wsVersion not found");
+                    throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
             else
             {
                 if (string.IsNullOrEmpty(request.WsVersion))
-                    throw new GeneralException(115, "wsVersion not found");
+                    throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
         }
 
@@ -318,7 +317,7 @@ namespace obbetix.promostandards.wcf.api.Services
                 ShippingContact = Shipcontact,
                 OrderAmount = Convert.ToDouble(purchaseOrderType.TotalAmount),
                 ShippingAmount = shippingAmount,
-                TaxAmount = Convert.ToDouble(taxAmount),
+                TaxAmount = taxAmount,
                 PartnerID = "AWS"
             };
 
@@ -522,7 +521,7 @@ namespace obbetix.promostandards.wcf.api.Services
                 ShippingContact = Shipcontact,
                 OrderAmount = Convert.ToDouble(purchaseOrderType.TotalAmount),
                 InHandDate = purchaseOrderType.LineItemArray?.FirstOrDefault()?.RequestedInHands,
-                TaxAmount = Convert.ToDouble(taxAmount),
+                TaxAmount = taxAmount,
                 BPCustomer = vendorId,
                 PartnerID = "BP",
                 BlindShip = ShipBlind,
@@ -543,12 +542,12 @@ namespace obbetix.promostandards.wcf.api.Services
                     string itemColor = "White";
                     if (lineOrder.PartArray != null && lineOrder.PartArray.Length > 0)
                     {
-                        var productColor = lineOrder.PartArray.FirstOrDefault();
-                        if (productColor != null)
+                        var firstPart = lineOrder.PartArray.FirstOrDefault();
+                        if (firstPart != null)
                         {
                             // The colour is the second dash-separated segment of the first part
                             // id. "ABC-RED-L" gives "RED", and an id with no dash keeps "White".
-                            var splitparts = productColor.PartId.Split('-');
+                            var splitparts = firstPart.PartId.Split('-');
                             itemColor = splitparts.ElementAtOrDefault(1) != null ? splitparts[1] : itemColor;
                         }
                     }
@@ -618,12 +617,12 @@ namespace obbetix.promostandards.wcf.api.Services
             if (!checkReferenceNumber)
             {
                 if (string.IsNullOrEmpty(request.WsVersion))
-                    throw new GeneralException(115, "wsVersion not found");
+                    throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
             else
             {
                 if (string.IsNullOrEmpty(request.WsVersion))
-                    throw new GeneralException(115, "wsVersion not found");
+                    throw new GeneralException((int)ErrorType.WsVersionNotFound, "wsVersion not found");
             }
         }
     }
