@@ -3,6 +3,6 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash tools/setup.sh
-dotnet build 006_obbetixpromostandardswcfapi/obbetix.promostandards.wcf.api.csproj -c Release -nologo -v q
-cd 006_obbetixpromostandardswcfapi/bin/Release/net48
+dotnet build obbetix.promostandards.wcf.api/obbetix.promostandards.wcf.api.csproj -c Release -nologo -v q
+cd obbetix.promostandards.wcf.api/bin/Release/net48
 exec mono obbetix.promostandards.wcf.api.exe
