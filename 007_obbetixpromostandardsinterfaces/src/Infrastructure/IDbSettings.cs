@@ -1,4 +1,3 @@
-
 namespace obbetix.promostandards.interfaces.Infrastructure
 {
     public interface IDbSettings
